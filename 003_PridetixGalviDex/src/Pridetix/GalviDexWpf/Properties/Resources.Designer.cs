@@ -1,0 +1,34 @@
+using System.ComponentModel;
+using System.Globalization;
+using System.Resources;
+
+namespace Pridetix.GalviDexWpf.Properties
+{
+    [System.Diagnostics.DebuggerNonUserCode]
+    [System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    internal class Resources
+    {
+        private static ResourceManager resourceMan;
+        private static CultureInfo resourceCulture;
+
+        internal Resources()
+        {
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static ResourceManager ResourceManager
+        {
+            get { if (resourceMan == null)
+                  { resourceMan = new ResourceManager("Pridetix.GalviDexWpf.Properties.Resources", typeof(Resources).Assembly); }
+                  return resourceMan;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static CultureInfo Culture
+        {
+            get { return resourceCulture; }
+            set { resourceCulture = value; }
+        }
+    }
+}
