@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Pridetix.GalviDex;
 using System.Security.Policy;
 using Pridetix.GalviDex.Enums;
-using Pridetix.WorkerClasses;
 
 namespace Pridetix.GalviDex
 {

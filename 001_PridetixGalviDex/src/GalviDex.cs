@@ -147,6 +147,43 @@ namespace Pridetix.GalviDex
         /// </summary>
         [DllImport("kernel32.dll", CallingConvention = CallingConvention.Winapi)]
         public static extern IntPtr GlobalAlloc(int flags, int dwBytes);
+
+        // --------------
+        // Window messages, mouse keys, scroll, region and raster codes
+        // --------------
+        public const int WM_DESTROY = 0x0002;
+        public const int WM_PAINT = 0x000F;
+        public const int WM_SETFOCUS = 0x0007;
+        public const int WM_KILLFOCUS = 0x0008;
+        public const int WM_NCDESTROY = 0x0082;
+        public const int WM_VSCROLL = 0x0115;
+        public const int WM_MOUSEMOVE = 0x0200;
+        public const int WM_LBUTTONDOWN = 0x0201;
+        public const int WM_LBUTTONUP = 0x0202;
+        public const int WM_LBUTTONDBLCLK = 0x0203;
+        public const int WM_RBUTTONDOWN = 0x0204;
+        public const int WM_RBUTTONUP = 0x0205;
+        public const int WM_MOUSEWHEEL = 0x020A;
+        public const int MK_RBUTTON = 0x0002;
+        public const int MK_SHIFT = 0x0004;
+        public const int MK_CONTROL = 0x0008;
+        public const int MK_MBUTTON = 0x0010;
+        public const int SB_ENDSCROLL = 8;
+        public const int RGN_DIFF = 4;
+        public const int SRCCOPY = 0x00CC0020;
+
+        // --------------
+        // Engine notification codes sent with WM_COMMAND
+        // --------------
+        public const int VP_VERT_INFO_CHANGED = 3961;
+        public const int VP_CUSTOMIZE_DLG = 3974;
+        public const int VP_POPUP_CONTEXT = 3975;
+        public const int VP_POPUP_MENU = 3980;
+        public const int VP_VERT_BEGIN_SCROLL = 3982;
+        public const int VP_TA_MOVE_START = 3984;
+        public const int VP_TA_MOVE_COMPLETE = 3985;
+        public const int VP_TA_MOVE_CANCEL = 3986;
+
         /// Hidden constructor
         private Win32() { }
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Reflection;
-using Pridetix.GalviDex.Properties;
 using Pridetix.GalviDex.Enums;
 
 namespace Pridetix.GalviDex
@@ -73,7 +72,7 @@ namespace Pridetix.GalviDex
 			// These defaults must agree with the DefaultValue attributes on the matching
 			// properties. Otherwise the designer treats the starting values as changed and
 			// serializes them.
-			_backColor = Color.Empty;
+			_backColor = System.Drawing.Color.Empty;
 			_hideIntersectingText = HideIntersectingText.NoHiding;
 			_moveable = false;
 			_show = false;
@@ -685,16 +684,16 @@ namespace Pridetix.GalviDex
 				// is always reported as Color.Empty, never as a real colour.
 				if (nTmp ==1)
 				{
-					return Color.Empty;
+					return System.Drawing.Color.Empty;
 				}
 				// The red and blue bytes are swapped back on read. For example, a stored value of
 				// 0xFF0000FF decodes as A=255, R=0, G=0, B=255, and it is returned as A=255,
 				// R=255, G=0, B=0, which is opaque red.
-				byte alpha = Color.FromArgb(nTmp).A;
-				byte red = Color.FromArgb(nTmp).R;
-				byte green = Color.FromArgb(nTmp).G;
-				byte blue = Color.FromArgb(nTmp).B;
-				return Color.FromArgb(alpha, blue, green, red);	
+				byte alpha = System.Drawing.Color.FromArgb(nTmp).A;
+				byte red = System.Drawing.Color.FromArgb(nTmp).R;
+				byte green = System.Drawing.Color.FromArgb(nTmp).G;
+				byte blue = System.Drawing.Color.FromArgb(nTmp).B;
+				return System.Drawing.Color.FromArgb(alpha, blue, green, red);	
 			}
 			set
 			{
@@ -706,7 +705,7 @@ namespace Pridetix.GalviDex
 				// Color.Empty is compared by equality. A colour built from the same ARGB values
 				// but not Color.Empty itself is not equal to it, so it goes through the encoding
 				// branch instead of becoming transparent.
-				if (value == Color.Empty)
+				if (value == System.Drawing.Color.Empty)
 				{
 					nTmp = 1;
 				}
@@ -720,7 +719,7 @@ namespace Pridetix.GalviDex
 					byte blue = value.B;
 					// ToArgb packs the bytes as alpha, then the swapped red slot, green, and the
 					// swapped blue slot, which gives the integer layout the getter decodes.
-					nTmp = Color.FromArgb(alpha, blue, green, red).ToArgb();
+					nTmp = System.Drawing.Color.FromArgb(alpha, blue, green, red).ToArgb();
 				}
 				// The engine is written even when the colour is unchanged. There is no comparison
 				// with the current value.

@@ -272,9 +272,9 @@ namespace Pridetix.GalviDex
 					return true;
 				}
 			}
-			else if ((int)HSData.Type >= (int)Enums.HotSpotType.TextAnnotation && (int)HSData.Type <= (int)Enums.HotSpotType.MaxAnnotation)
+			else if ((int)HSData.Type >= (int)Enums.HotSpotType.TableAnnotation0 && (int)HSData.Type <= (int)Enums.HotSpotType.TableAnnotation59)
 			{
-				EventArg.TableAnnotationEventArgs e = new EventArg.TableAnnotationEventArgs(DblClk, (int)HSData.Type - (int)Enums.HotSpotType.TextAnnotation, (int) HSData.Data1, (int) HSData.Data2);
+				EventArg.TableAnnotationEventArgs e = new EventArg.TableAnnotationEventArgs(DblClk, (int)HSData.Type - (int)Enums.HotSpotType.TableAnnotation0, (int) HSData.Data1, (int) HSData.Data2);
 				if (PeTableAnnotation != null)
 				{
 					PeTableAnnotation(this, e);

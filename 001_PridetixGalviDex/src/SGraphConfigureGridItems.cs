@@ -2,7 +2,6 @@ namespace Pridetix.GalviDex
 {
   using System.ComponentModel;
 
-  using Pridetix.GalviDex.FallbackApi;
   using Pridetix.GalviDex.Enums;
 
 
@@ -23,25 +22,25 @@ namespace Pridetix.GalviDex
     /// value.
     /// </summary>
     [Description("Gets and Sets the minimum X data value associated with extent of the GraphBmpFilename when GraphBmpStyle is set to BitBltZooming, enabling backgound bitmap zooming.")]
-    public double GraphBmpMinX { get {Api.PEvgetW(Owner.m_hPE, pegi.GRAPHBMPMINX,ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.GRAPHBMPMINX, value);}}
+    public double GraphBmpMinX { get {Api.PEvgetW(Owner.m_hPE, pegi.GRAPHBMPMINX,ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.GRAPHBMPMINX, value, 1);}}
     /// <summary>
     /// The four bitmap extents are independent engine keys. Setting max below min is not checked
     /// here; whatever is written goes to the engine unchanged.
     /// </summary>
     [Description("Gets and Sets the maximum X data value associated with extent of the GraphBmpFilename when GraphBmpStyle is set to BitBltZooming, enabling backgound bitmap zooming.")]
-    public double GraphBmpMaxX { get {Api.PEvgetW(Owner.m_hPE, pegi.GRAPHBMPMAXX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.GRAPHBMPMAXX, value);}}
+    public double GraphBmpMaxX { get {Api.PEvgetW(Owner.m_hPE, pegi.GRAPHBMPMAXX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.GRAPHBMPMAXX, value, 1);}}
     [Description("Gets and Sets the minimum Y data value associated with extent of the GraphBmpFilename when GraphBmpStyle is set to BitBltZooming, enabling backgound bitmap zooming.")]
-    public double GraphBmpMinY { get {Api.PEvgetW(Owner.m_hPE, pegi.GRAPHBMPMINY, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.GRAPHBMPMINY, value);}}
+    public double GraphBmpMinY { get {Api.PEvgetW(Owner.m_hPE, pegi.GRAPHBMPMINY, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.GRAPHBMPMINY, value, 1);}}
     [Description("Gets and Sets the maximum Y data value associated with extent of the GraphBmpFilename when GraphBmpStyle is set to BitBltZooming, enabling backgound bitmap zooming.")]
-    public double GraphBmpMaxY { get {Api.PEvgetW(Owner.m_hPE, pegi.GRAPHBMPMAXY, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.GRAPHBMPMAXY, value);}}
+    public double GraphBmpMaxY { get {Api.PEvgetW(Owner.m_hPE, pegi.GRAPHBMPMAXY, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.GRAPHBMPMAXY, value, 1);}}
     /// <summary>
     /// The stacked Y range sits under its own engine keys, apart from the ordinary Y range, so
     /// setting it leaves ManualMinY and ManualMaxY untouched.
     /// </summary>
     [Description("Gets and Sets the maximum value of y axis when Plot.Method is set to a stacked style plotting method.")]
-    public double ManualStackedMaxY { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALSTACKEDMAXY, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALSTACKEDMAXY, value);}}
+    public double ManualStackedMaxY { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALSTACKEDMAXY, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALSTACKEDMAXY, value, 1);}}
     [Description("Gets and Sets the minimum value of y axis when Plot.Method is set to a stacked style plotting method.")]
-    public double ManualStackedMinY { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALSTACKEDMINY, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALSTACKEDMINY, value);}}
+    public double ManualStackedMinY { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALSTACKEDMINY, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALSTACKEDMINY, value, 1);}}
 
     /// <summary>
     /// Padding is an integer percentage passed straight through. No range check is made, so zero or
@@ -72,9 +71,9 @@ namespace Pridetix.GalviDex
     /// The description ties their effect to ManualScaleControlX.
     /// </summary>
     [Description("Gets and Sets the x axis minimum value.  Setting this value also depends on setting ManualScaleControlX.")]
-    public double ManualMinX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINX, value);}}
+    public double ManualMinX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINX, value, 1);}}
     [Description("Gets and Sets the x axis maximum value.  Setting this value also depends on setting ManualScaleControlX.")]
-    public double ManualMaxX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXX, value);}}
+    public double ManualMaxX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXX, value, 1);}}
     /// <summary>
     /// This flag switches between automatic spacing and the ManualXAxisLine and ManualXAxisTick
     /// values. Those two spacings are written independently and nothing relates them in this
@@ -83,9 +82,9 @@ namespace Pridetix.GalviDex
     [Description("Gets or Sets whether x axis grid line frequency is automatically set or manually configured with ManualXAxisLine and ManualXAxisTick.")]
     public bool ManualXAxisTicknLine { get {if (Api.PEnget(Owner.m_hPE, pegi.MANUALXAXISLINETICK)!=0) return true; return false;} set {int c; if (value) c=1; else c=0; Api.PEnset(Owner.m_hPE, pegi.MANUALXAXISLINETICK, c);}}
     [Description("Gets and Sets the x axis grid line frequency.  Setting this value also depends on setting ManualXAxisTicknLine and ManualXAxisTick.")]
-    public double ManualXAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALXAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALXAXISLINE, value);}}
+    public double ManualXAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALXAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALXAXISLINE, value, 1);}}
     [Description("Gets and Sets the x axis tick frequency.  Setting this value also depends on setting ManualXAxisTicknLine and ManualXAxisLine.")]
-    public double ManualXAxisTick { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALXAXISTICK, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALXAXISTICK, value);}}
+    public double ManualXAxisTick { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALXAXISTICK, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALXAXISTICK, value, 1);}}
     /// <summary>
     /// The description gives NORMAL=1 and LOG=2. The cast passes ScaleControl straight through as
     /// its underlying int, so the enum's numeric values must match the engine's codes.
@@ -105,30 +104,30 @@ namespace Pridetix.GalviDex
     [Description("Gets and Sets whether the top x axis's extents are automatically or manually configured.")]
     public ManualScaleControl ManualScaleControlTX { get {return (ManualScaleControl) Api.PEnget(Owner.m_hPE, pegi.MANUALTXGRIDCONTROL);} set {Api.PEnset(Owner.m_hPE, pegi.MANUALTXGRIDCONTROL,(int)value);}}
     [Description("Gets and Sets the top x axis minimum value.  Setting this value also depends on setting ManualScaleControlTX.")]
-    public double ManualMinTX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINTX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINTX, value);}}
+    public double ManualMinTX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINTX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINTX, value, 1);}}
     [Description("Gets and Sets the top x axis maximum value.  Setting this value also depends on setting ManualScaleControlTX.")]
-    public double ManualMaxTX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXTX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXTX, value);}}
+    public double ManualMaxTX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXTX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXTX, value, 1);}}
     /// <summary>
     /// The top X axis has its own tick and line switch, independent of the bottom X axis switch.
     /// </summary>
     [Description("Gets or Sets whether the top x axis grid line frequency is automatically set or manually configured with ManualTXAxisLine and ManualTXAxisTick.")]
     public bool ManualTXAxisTicknLine { get {if (Api.PEnget(Owner.m_hPE, pegi.MANUALTXAXISLINETICK)!=0) return true; return false;} set {int c; if (value) c=1; else c=0; Api.PEnset(Owner.m_hPE, pegi.MANUALTXAXISLINETICK, c);}}
     [Description("Gets and Sets the top x axis grid line frequency.  Setting this value also depends on setting ManualTXAxisTicknLine and ManualTXAxisTick.")]
-    public double ManualTXAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALTXAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALTXAXISLINE, value);}}
+    public double ManualTXAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALTXAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALTXAXISLINE, value, 1);}}
     [Description("Gets and Sets the top x axis tick frequency.  Setting this value also depends on setting ManualTXAxisTicknLine and ManualTXAxisLine.")]
-    public double ManualTXAxisTick { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALTXAXISTICK, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALTXAXISTICK, value);}}
+    public double ManualTXAxisTick { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALTXAXISTICK, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALTXAXISTICK, value, 1);}}
 
     /// <summary>
     /// The Z range members here have no description attribute. They use the same engine keys as the
     /// three-dimensional class, so either wrapper edits the same stored value.
     /// </summary>
     public ManualScaleControl ManualScaleControlZ { get {return (ManualScaleControl) Api.PEnget(Owner.m_hPE, pegi.MANUALZGRIDCONTROL);} set {Api.PEnset(Owner.m_hPE, pegi.MANUALZGRIDCONTROL,(int)value);}}
-    public double ManualMinZ { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINZ, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINZ, value);}}
-    public double ManualMaxZ { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXZ, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXZ, value);}}
+    public double ManualMinZ { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINZ, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINZ, value, 1);}}
+    public double ManualMaxZ { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXZ, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXZ, value, 1);}}
     /// <summary>
     /// This class exposes the Z line spacing but no Z tick value and no Z tick-and-line switch.
     /// </summary>
-    public double ManualZAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALZAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALZAXISLINE, value);}}
+    public double ManualZAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALZAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALZAXISLINE, value, 1);}}
 
     /// <summary>
     /// Zero means no limit. The value is a plain int passed through, with no check on negative
@@ -235,33 +234,33 @@ namespace Pridetix.GalviDex
     /// is exposed in this class.
     /// </summary>
     public ManualScaleControl ManualScaleControlW { get {return (ManualScaleControl) Api.PEnget(Owner.m_hPE, pegi.MANUALWGRIDCONTROL);} set {Api.PEnset(Owner.m_hPE, pegi.MANUALWGRIDCONTROL,(int)value);}}
-    public double ManualMinW { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINW, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINW, value);}}
-    public double ManualMaxW { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXW, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXW, value);}}
+    public double ManualMinW { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINW, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINW, value, 1);}}
+    public double ManualMaxW { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXW, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXW, value, 1);}}
     /// <summary>
     /// These X members mirror the flat-graph class and write the same engine keys.
     /// </summary>
     [Description("Gets and Sets whether the x axis's extents are automatically or manually configured.")]
     public ManualScaleControl ManualScaleControlX { get {return (ManualScaleControl) Api.PEnget(Owner.m_hPE, pegi.MANUALXGRIDCONTROL);} set {Api.PEnset(Owner.m_hPE, pegi.MANUALXGRIDCONTROL,(int)value);}}
     [Description("Gets and Sets the x axis minimum value.  Setting this value also depends on setting ManualScaleControlX.")]
-    public double ManualMinX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINX, value);}}
+    public double ManualMinX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINX, value, 1);}}
     [Description("Gets and Sets the x axis maximum value.  Setting this value also depends on setting ManualScaleControlX.")]
-    public double ManualMaxX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXX, value);}}
+    public double ManualMaxX { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXX, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXX, value, 1);}}
     [Description("Gets or Sets whether x axis grid line frequency is automatically set or manually configured with ManualXAxisLine and ManualXAxisTick.")]
     public bool ManualXAxisTicknLine { get {if (Api.PEnget(Owner.m_hPE, pegi.MANUALXAXISLINETICK)!=0) return true; return false;} set {int c; if (value) c=1; else c=0; Api.PEnset(Owner.m_hPE, pegi.MANUALXAXISLINETICK, c);}}
     [Description("Gets and Sets the x axis grid line frequency.  Setting this value also depends on setting ManualXAxisTicknLine and ManualXAxisTick.")]
-    public double ManualXAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALXAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALXAXISLINE, value);}}
+    public double ManualXAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALXAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALXAXISLINE, value, 1);}}
     [Description("Gets and Sets the x axis tick frequency.  Setting this value also depends on setting ManualXAxisTicknLine and ManualXAxisLine.")]
-    public double ManualXAxisTick { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALXAXISTICK, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALXAXISTICK, value);}}
+    public double ManualXAxisTick { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALXAXISTICK, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALXAXISTICK, value, 1);}}
     public ManualScaleControl ManualScaleControlZ { get {return (ManualScaleControl) Api.PEnget(Owner.m_hPE, pegi.MANUALZGRIDCONTROL);} set {Api.PEnset(Owner.m_hPE, pegi.MANUALZGRIDCONTROL,(int)value);}}
-    public double ManualMinZ { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINZ, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINZ, value);}}
-    public double ManualMaxZ { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXZ, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXZ, value);}}
+    public double ManualMinZ { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMINZ, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMINZ, value, 1);}}
+    public double ManualMaxZ { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALMAXZ, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALMAXZ, value, 1);}}
     /// <summary>
     /// Unlike the flat-graph class, this class exposes the Z tick-and-line switch and the Z tick
     /// spacing as well as the Z line spacing.
     /// </summary>
     public bool ManualZAxisTicknLine { get {if (Api.PEnget(Owner.m_hPE, pegi.MANUALZAXISLINETICK)!=0) return true; return false;} set {int c; if (value) c=1; else c=0; Api.PEnset(Owner.m_hPE, pegi.MANUALZAXISLINETICK, c);}}
-    public double ManualZAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALZAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALZAXISLINE, value);}}
-    public double ManualZAxisTick { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALZAXISTICK, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALZAXISTICK, value);}}
+    public double ManualZAxisLine { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALZAXISLINE, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALZAXISLINE, value, 1);}}
+    public double ManualZAxisTick { get {Api.PEvgetW(Owner.m_hPE, pegi.MANUALZAXISTICK, ref dTmp);return dTmp;} set { Api.PEvsetW(Owner.m_hPE, pegi.MANUALZAXISTICK, value, 1);}}
 
     [Description("If true, x axis major grid lines will only be located at whole numbers. ")]
     public bool XAxisWholeNumbers {get { if ((Api.PEnget(Owner.m_hPE, pegi.XAXISWHOLENUMBERS)!=0)) return true; return false; } set { int c; if (value==false) c=0; else c=1; Api.PEnset(Owner.m_hPE, pegi.XAXISWHOLENUMBERS, c); }}

@@ -42,8 +42,8 @@ namespace Pridetix.GalviDex.Enums
     {
         /// <summary>
         /// TableAnnotation0 to TableAnnotation59 are consecutive, so TableAnnotation0 plus n gives
-        /// table n within that range. ZAxisGridNumber follows straight after at 83, and
-        /// ZoomAxisGridNumber is pinned at 100.
+        /// table n within that range. ZAxisGridNumber follows straight after at 83, ZAxisLineAnnotation
+        /// at 84, and ZoomAxisGridNumber is pinned at 100.
         /// </summary>
         None, Subset, Point, Graph, Table, DataPoint, Annotation, XAxisAnnotation, YAxisAnnotation, HorzLineAnnotation, VertLineAnnotation, MainTitle, SubTitle, MultiSubTitle, MultiBottomTitle, YAxisLabel, XAxisLabel, YAxis, XAxis, YAxisGridNumber, RYAxisGridNumber,
         XAxisGridNumber, TXAxisGridNumber,
@@ -52,7 +52,7 @@ namespace Pridetix.GalviDex.Enums
         TableAnnotation22, TableAnnotation23, TableAnnotation24, TableAnnotation25, TableAnnotation26, TableAnnotation27, TableAnnotation28, TableAnnotation29, TableAnnotation30, TableAnnotation31, TableAnnotation32,
         TableAnnotation33, TableAnnotation34, TableAnnotation35, TableAnnotation36, TableAnnotation37, TableAnnotation38, TableAnnotation39, TableAnnotation40, TableAnnotation41, TableAnnotation42, TableAnnotation43,
         TableAnnotation44, TableAnnotation45, TableAnnotation46, TableAnnotation47, TableAnnotation48, TableAnnotation49, TableAnnotation50, TableAnnotation51, TableAnnotation52, TableAnnotation53, TableAnnotation54,
-        TableAnnotation55, TableAnnotation56, TableAnnotation57, TableAnnotation58, TableAnnotation59, ZAxisGridNumber, ZoomAxisGridNumber = 100
+        TableAnnotation55, TableAnnotation56, TableAnnotation57, TableAnnotation58, TableAnnotation59, ZAxisGridNumber, ZAxisLineAnnotation, ZoomAxisGridNumber = 100
     };
     /// <summary>
     /// Legend symbols reuse the numbers of the matching GraphAnnotationType members, for example
