@@ -26,7 +26,7 @@ for f, t in sources.items():
 holders = {}                                 # Holder.Member -> id
 for f, t in sources.items():
     if os.path.basename(f) == "PropertyIds.cs":
-        for cls in re.finditer(r"class (\w+)\s*\{(.*?)\}", t, re.S):
+        for cls in re.finditer(r"class (\w+)\s*\{([^{}]*)\}", t):
             for m in re.finditer(r"const int (\w+) = " + NUM + ";", cls.group(2)):
                 holders[cls.group(1) + "." + m.group(1)] = int(m.group(2), 0)
 
@@ -78,10 +78,19 @@ def is_double(expr, t, pos):
         decl = list(re.finditer(r"(?:public|internal|protected|private)[^;{}()=]*?\b(\w+)(?:\[[, ]*\])?\s+(?:\w+|this\s*\[[^\]]*\])\s*\{?\s*$",
                                 t[:pos], re.M))
         return bool(decl) and decl[-1].group(1) in ("double", "Double")
-    decl = list(re.finditer(r"\b(double|Double|float|Single|int|Int32|string|object|\w+)(?:\[[, ]*\])?\s+" + name + r"\b\s*[;=,)]",
-                            t[:pos])) or list(re.finditer(r"\b(double|Double|float|Single)(?:\[[, ]*\])?\s+" + name + r"\b", t))
-    return bool(decl) and decl[-1].group(1) in ("double", "Double")
+    decl = list(re.finditer(r"\b(?!ref\b|out\b|in\b|return\b)(\w+)(?:\[[, ]*\])?\s+" + name + r"\b\s*[;=,)]", t[:pos])) or \
+        list(re.finditer(r"\b(double|Double|float|Single)(?:\[[, ]*\])?\s+" + name + r"\b", t))
+    if decl:
+        return decl[-1].group(1) in ("double", "Double")
+    return name in inherited_doubles          # a field of a base class in another file
 
+
+# Fields declared double in some file and float in none, for callers that inherit them.
+fields = {}
+for t in sources.values():
+    for m in re.finditer(r"\b(?:internal|private|protected|public)\s+(double|float)\s+(\w+)\s*[;=]", t):
+        fields.setdefault(m.group(2), set()).add(m.group(1))
+inherited_doubles = {n for n, ts in fields.items() if ts == {"double"}}
 
 VALUE_ARG = {"PEvgetW": 2, "PEvsetW": 2, "PEvgetcellW": 3, "PEvsetcellW": 3,
              "PEvgetcellExW": 4, "PEvsetcellExW": 4, "PEvgetEx": 4, "PEvsetEx": 4}
@@ -98,7 +107,7 @@ for f, t in sources.items():
         values = args[n:n + 2] if m.group(1) == "PEvsetEx" else [args[n]]
         if any(is_double(v, t, m.start()) for v in values):
             kind[pid] = "D"
-    for m in re.finditer(r"new\s+(?:OneDimensional|TwoDimensional)(Double|String)Array\s*\(", t):
+    for m in re.finditer(r"new\s+(?:[\w.]+\.)?(?:OneDimensional|TwoDimensional)(Double|String)Array\s*\(", t):
         args, _ = split_args(t, m.end() - 1)
         pid = prop_id(args[0], local) if args else None
         if pid is not None:

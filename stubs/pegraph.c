@@ -48,8 +48,11 @@ static const wchr empty_text[1];
 
 static int item_size(const prop_t *p) { return p->kind == 'D' ? 8 : 4; }
 
+#define HANDLE_BASE 0x10000             /* handles stay clear of the object type numbers */
+
 static chart_t *chart(int h)
 {
+    h -= HANDLE_BASE;
     return (h > 0 && h <= ncharts && charts[h - 1].used) ? &charts[h - 1] : NULL;
 }
 
@@ -178,8 +181,11 @@ static int is_null(const void *v) { return (uint32_t)(uintptr_t)v == 0; }
 
 /* ---------------------------------------------------------------- charts */
 
-int PEcreate(int type, int parent, void *rect, int id, int extra)
+/* Makes a chart of the given object type. Given a chart's handle in place of the type, as the
+   controls do when their window exists, the same chart is attached to that window and kept. */
+int PEcreate(int type, int parent, void *rect, int window, int extra)
 {
+    if (chart(type)) return type;
     int h = 0;
     for (int i = 0; i < ncharts && !h; i++)
         if (!charts[i].used) h = i + 1;
@@ -189,6 +195,7 @@ int PEcreate(int type, int parent, void *rect, int id, int extra)
     }
     memset(&charts[h - 1], 0, sizeof(chart_t));
     charts[h - 1].used = 1;
+    h += HANDLE_BASE;
     set_item(prop(h, PEP_nOBJECTTYPE, 1), 0, &type);
     return h;
 }

@@ -481,12 +481,8 @@ namespace Pridetix.GalviDex
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class BaseGraphBitmapsPlotItems
 	{
-		/// <summary>
-		/// Unlike the other groups, this class never creates szBuffer, so Filename's getter passes
-		/// whatever buffer has been assigned to it from outside.
-		/// </summary>
 		internal PEBase Owner;
-		internal StringBuilder szBuffer;
+		internal StringBuilder szBuffer = new StringBuilder(256);
 		internal double dTmp = 0;
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void Initialize()
