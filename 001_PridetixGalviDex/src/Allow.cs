@@ -15,7 +15,7 @@ namespace Pridetix.GalviDex
 		/// Null until OwnerObject is set; every property below dereferences it and throws before
 		/// then.
 		/// </summary>
-		internal Pridetix.GalviDex.PEBase Owner;
+		internal PEBase Owner;
 
 		/// <summary>
 		///	Invokes constructor

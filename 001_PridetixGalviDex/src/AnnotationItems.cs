@@ -10,6 +10,8 @@ namespace Pridetix.GalviDex
 	public class AnnotationItems
 	{
 		internal PEBase Owner;
+		internal char[] myCharArray;
+		internal System.Text.StringBuilder szBuffer;
 		internal bool _showAllTableAnnotations;
 		internal bool _show;
 		internal bool _inFront;

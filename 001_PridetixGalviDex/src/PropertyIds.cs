@@ -2,8 +2,8 @@ namespace Pridetix.GalviDex
 {
     // Property-id holders named by the item classes. A member's value is the value of the same
     // property's PEP_ constant in Props.cs (same name, or the name without PEP_ and the type prefix).
-    // A member with no such constant has its own number from 11001 up, above every number in the
-    // Props.cs files. The flag members (TRUE, FALSE, True, False, PEAUTOCOLOR, kDouble) are not
+    // A member with no such constant has its own number from 11001 up (11400 up for the web part's holders), above every number in the
+    // Props.cs files. The flag members (TRUE, FALSE, True, False, PEAUTOCOLOR, kDouble, PEDT_DOUBLE) are not
     // property ids: they hold the values their callers read back (0, 1, the colour marker 1, and one
     // double item).
     internal class pegi
@@ -425,6 +425,180 @@ namespace Pridetix.GalviDex
     internal class VPEpropertyA
     {
         public const int pegCustomColorPlus = 11162;
+    }
+    internal class nPEnsettype
+    {
+        public const int PEP_nDESKTOPBITMAP = 11400;
+        public const int PEP_nZOOMWINDOWBITMAP = 11401;
+        public const int PEP_nGRAPHBITMAPS = 11402;
+        public const int PEP_nTABLEBITMAP = 11403;
+    }
+    internal class nPEnInfotype
+    {
+        public const int PEP_nOBJECTTYPE = 2100;
+        public const int PEP_nPICTURESIZEWIDTH100 = 11404;
+        public const int PEP_nPICTURESIZEHEIGHT100 = 11405;
+        public const int PEP_nPICTURERESIZETYPE = 11406;
+        public const int PEP_bINTERNALMDISERVER = 11407;
+    }
+    internal class EnumIntegerI
+    {
+        public const int Hand = 11408;
+        public const int ProcessingMouseMove = 2168;
+        public const int HourGlassThreshold = 3252;
+        public const int Zoom = 11409;
+        public const int NoDrop = 11410;
+        public const int Mode = 11411;
+        public const int Subset = 11412;
+        public const int Point = 11413;
+        public const int PromptStyle = 11414;
+        public const int PromptTracking = 11415;
+        public const int PromptLocation = 11416;
+        public const int MouseCursorControl = 2622;
+        public const int SizeNS = 11417;
+        public const int HighlightColor = 11418;
+        public const int DisableThumbTracking = 2040;
+        public const int MouseDraggingX = 2057;
+        public const int MouseDraggingY = 2058;
+        public const int ScrollingSubsets = 3070;
+        public const int CursorPageAmount = 3211;
+        public const int HorzScrollPos = 3253;
+        public const int VertScrollPos = 2628;
+        public const int ScrollingVertZoom = 3069;
+        public const int ScrollingScaleControl = 3175;
+        public const int MouseWheelZoomSmoothness = 1963;
+        public const int PinchZoomSmoothness = 1964;
+        public const int PointsToGraph = 3325;
+        public const int PointsToGraphInit = 3310;
+        public const int ScrollingRange = 3425;
+        public const int ScrollingFactor = 3426;
+        public const int HScrollStyle = 3331;
+        public const int ScrollingHorzZoom = 3652;
+        public const int SBCode = 2106;
+        public const int SBPos = 2107;
+        public const int MouseWheelFunction = 2127;
+        public const int ScrollSmoothness = 1965;
+        public const int HorzScrollBar = 11419;
+        public const int VertScrollBar = 11420;
+        public const int DegreeOfRotation = 4001;
+        public const int ViewingHeight = 4008;
+    }
+    internal class EnumVoidA
+    {
+        public const int ClickedPos = 11421;
+        public const int MouseWheelZoomFactor = 3469;
+        public const int MouseWheelZoomXFactor = 11422;
+        public const int PinchZoomXFactor = 11423;
+        public const int PinchZoomFactor = 3470;
+    }
+    internal class Constants
+    {
+        internal class DATATYPE
+        {
+            public const int PEDT_DOUBLE = 1;
+        }
+        public const int eGraphBmpMinX = 1829;
+        public const int eGraphBmpMaxX = 1831;
+        public const int eGraphBmpMinY = 1830;
+        public const int eGraphBmpMaxY = 1832;
+        public const int eManualStackedMaxY = 3406;
+        public const int eManualStackedMinY = 3418;
+        public const int eAutoMinMaxPaddingX = 3308;
+        public const int eAutoMinMaxPaddingTX = 3309;
+        public const int eAutoPadBeyondZeroX = 3313;
+        public const int eAutoPadBeyondZeroTX = 3314;
+        public const int eManualScaleControlX = 3615;
+        public const int eManualMinX = 3620;
+        public const int eManualMaxX = 3625;
+        public const int eManualXAxisTicknLine = 3644;
+        public const int eManualXAxisLine = 3646;
+        public const int eManualXAxisTick = 3645;
+        public const int eXAxisScaleControl = 3610;
+        public const int eTXAxisScaleControl = 3662;
+        public const int eManualScaleControlTX = 3664;
+        public const int eManualMinTX = 3665;
+        public const int eManualMaxTX = 3666;
+        public const int eManualTXAxisTicknLine = 3669;
+        public const int eManualTXAxisLine = 3671;
+        public const int eManualTXAxisTick = 3670;
+        public const int eManualScaleControlZ = 3684;
+        public const int eManualMinZ = 3682;
+        public const int eManualMaxZ = 3683;
+        public const int eManualZAxisLine = 3685;
+        public const int eXAxisLineLimit = 3185;
+        public const int eTXAxisLineLimit = 3186;
+        public const int eXAxisWholeNumbers = 3181;
+        public const int eTXAxisWholeNumbers = 3182;
+        public const int eDxPsManualCullY = 1821;
+        public const int eDxPsManualCullXZ = 1823;
+        public const int eAutoScaleHorzLineAnnotations = 1991;
+        public const int eAutoScaleVertLineAnnotations = 1992;
+        public const int eManualScaleCullMinY = 4071;
+        public const int eManualScaleCullMaxY = 4072;
+        public const int eManualScaleCullX = 4075;
+        public const int eManualScaleCullZ = 4076;
+        public const int eManualScalePlateauMinY = 4073;
+        public const int eManualScalePlateauMaxY = 4074;
+        public const int eAutoMinMaxPaddingY = 3306;
+        public const int eAutoMinMaxPaddingZ = 4084;
+        public const int eAutoPadBeyondZeroY = 3311;
+        public const int eAutoPadBeyondZeroZ = 4085;
+        public const int eYAxisScaleControl = 3045;
+        public const int eZAxisScaleControl = 1769;
+        public const int eLogScaleExpLabels = 3009;
+        public const int eManualZAxisTicknLine = 4019;
+        public const int eManualZAxisTick = 4020;
+        public const int eZAxisWholeNumbers = 4061;
+    }
+    internal class PropertyIndex
+    {
+        public const int l_SET2DYDataDOUBLE = 11430;
+        public const int l_SET2DXDataDOUBLE = 11431;
+        public const int l_RANDOMSUBSETSTOGRAPH = 11432;
+        public const int l_RANDOMPOINTSTOGRAPH = 11433;
+        public const int l_SET2D3DARRAY = 11434;
+        public const int l_DATASHOWSUBSETLINE = 11435;
+        public const int l_SET2D3DARRAYDOUBLE = 11436;
+        public const int ndt_REALTIMEQUANTITY = 11437;
+        public const int ndt_REALTIMESTARTINGINDEX = 11438;
+        public const int ndt_DYNAMICBUFFERS = 11439;
+        public const int AutoSet_Filter2D = 11440;
+        public const int AutoSet_AutoScaleData = 11441;
+        public const int ndt_SCALEFORYDATA = 11442;
+        public const int ndt_SCALEFORRIGHTAXISYDATA = 11443;
+        public const int ndt_DATANULLVALUE = 11444;
+        public const int ndt_APPENDYDATA = 11445;
+        public const int AutoSet_UsingYDataii = 11446;
+        public const int AutoSet_UsingXDataii = 11447;
+        public const int AutoSet_UsingZDataii = 11448;
+        public const int l_SET2DYDataSINGLE = 11449;
+        public const int l_SET2DXDataSINGLE = 11450;
+        public const int AutoSet_DataFiltering = 11451;
+        public const int ntl_NTSUBSETS = 11452;
+        public const int ntl_NTPOINTS = 11453;
+        public const int AutoSet_SubsetByPointMode = 11454;
+        public const int ndt_DATAPRECISION = 11455;
+        public const int ThreeDGraph_NoRangeCheck = 11456;
+        public const int MinSymbolSize = 11457;
+        public const int MaxSymbolSize = 11458;
+        public const int GraphAnnotationShow = 11459;
+        public const int TriangleAnnotationAdj = 3126;
+        public const int SizeCntl = 11460;
+        public const int GraphAnnotationTextDodge = 11461;
+        public const int GraphAnnotationMoveable = 11462;
+        public const int GraphAnnotationBackColor = 11463;
+        public const int GraphAnnotationOnSurfaces = 11464;
+        public const int HighLightAnnotationIndex = 11465;
+        public const int AllDodging = 11466;
+        public const int AllDodgingOffset = 11467;
+        public const int PointerOffset = 11468;
+        public const int LeftJustificationOutside = 4087;
+        public const int XZAxisObstacle = 4079;
+        public const int YAxisObstacle = 4081;
+        public const int SymbolObstacles = 11469;
+        public const int GanAnnotationTextFixedSize = 11470;
+        public const int GraphAnnotationShowShadows = 11471;
+        public const int GraphAnnotationHideIntersectingText = 11472;
     }
 }
 

@@ -9,7 +9,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.Design;
 using System.Web.UI.WebControls;
-using Pridetix.GalviDex.Api;
+using static Pridetix.GalviDex.Api;
 using Pridetix.GalviDex.Enums;
 using Pridetix.GalviDex.Structs;
 

@@ -5,7 +5,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Drawing.Design;
 using System.Runtime.CompilerServices;
 using System.Text;
-using Pridetix.GalviDex.Util;
 using Pridetix.GalviDex.Enums;
 
 

@@ -332,7 +332,7 @@ namespace Pridetix.GalviDex
 
 		protected override void Render(HtmlTextWriter output)
 		{
-			if(bDesigning || m_renderingType == Pridetix.GalviDex.Enums.RenderingType.PngImage)
+			if(bDesigning || m_renderingType == Pridetix.GalviDex.Enums.RenderingType.ImageMap)
 			{
 				Structs.Point sizeArea = new Pridetix.GalviDex.Structs.Point();        
 				// Only pixel units can size the image; an empty or non-pixel Width or Height falls

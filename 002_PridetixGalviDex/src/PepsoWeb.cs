@@ -20,7 +20,7 @@ namespace Pridetix.GalviDex
 	[Description("GalviDex PolarSmith Pepso Class")]
 	[Designer(typeof(PepsoDesigner)), DefaultProperty("Text"), PersistChildren(false), ParseChildren(true)]
 	[ToolboxData("<{0}:PepsoWeb runat=server></{0}:PepsoWeb>")]
-	[ToolboxBitmap(typeof(Pridetix.GalviDex.resfinder),"Pridetix.GalviDexWeb.Pridetix.GalviDex.Pepso.bmp")]
+	[ToolboxBitmap(typeof(resfinder),"Pridetix.GalviDexWeb.Pridetix.GalviDex.Pepso.bmp")]
 
 	public class PepsoWeb : PEBaseWeb
 	{
@@ -374,7 +374,7 @@ namespace Pridetix.GalviDex
 			// This is designer time, on render, resize and possibly redraw
 			// do not chage the buffer logic here, designer has priority over
 			// state
-			if(bDesigning || m_renderingType == RenderingType.Rendered)
+			if(bDesigning || m_renderingType == RenderingType.ImageMap)
 			{
 				Structs.Point ImgSize = new Structs.Point();
 				// Only pixel units can size the bitmap. Empty or relative widths and heights such

@@ -8,10 +8,9 @@ using System.Drawing.Design;
 using System.Runtime.CompilerServices;
 using System.Security.Permissions;
 using System.Text;
-using Pridetix.GalviDex.Util;
 using System.ComponentModel.Design.Serialization;
 using Pridetix.GalviDex.Enums;
-using Pridetix.GalviDex.Props;
+using static Pridetix.GalviDex.Props;
 
 
 namespace Pridetix.GalviDex 

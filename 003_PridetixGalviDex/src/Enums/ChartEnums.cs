@@ -6,7 +6,19 @@ namespace Pridetix.GalviDex.Enums
     /// <summary>
     /// How the chart paints: the values are the engine's GDI+ and DirectX rendering codes.
     /// </summary>
+    /// <summary>
+    /// The engine's hot-list property of the image map polygons (PEP_rectIMAGEMAPPOLYS).
+    /// </summary>
+    public enum GetSpecial { HotListNextItem = 2124 };
+    /// <summary>
+    /// Which hot list is read: the data point polygons are list 0.
+    /// </summary>
+    public enum HotListIndex { DataPoint = 0 };
     public enum PaintMode { GDIplus = 2, DirectX = 4 };
+    /// <summary>
+    /// How Pedo reaches the page: streamed data, the ActiveX stream, or the object tag.
+    /// </summary>
+    public enum PedoRenderingType { BinaryDataStream, BinaryActiveXStream, ActiveX };
     public enum PointsAndOrLines { };
     public enum ResourceBitmapStyle { };
     /// <summary>
