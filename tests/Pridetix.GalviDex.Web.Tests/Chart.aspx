@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="Pridetix.GalviDex.Web.Tests.ChartPage" AutoEventWireup="true" %>
