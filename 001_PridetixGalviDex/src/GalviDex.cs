@@ -129,6 +129,13 @@ namespace Pridetix.GalviDex
         internal static extern int  GetFocus        ();
         [DllImport ("GDI32.DLL", CallingConvention= CallingConvention.Winapi)] 
         internal static extern int  SetROP2         (int hDC, int nDrawMode);
+        /// <summary>
+        /// With no buffer (0) returns the size of the object's description; the second form fills a DIB section's.
+        /// </summary>
+        [DllImport ("GDI32.DLL", CallingConvention= CallingConvention.Winapi)] 
+        internal static extern int  GetObject       (int hObject, int nCount, int lpObject);
+        [DllImport ("GDI32.DLL", CallingConvention= CallingConvention.Winapi)] 
+        internal static extern int  GetObject       (int hObject, int nCount, ref Pridetix.GalviDex.Structs.gdiDIBSECTION lpObject);
         [DllImport ("GDI32.DLL", CallingConvention= CallingConvention.Winapi)] 
         internal static extern int  Polyline        (int hDC, Pridetix.GalviDex.Structs.Point[] pts, int nPoints);
 

@@ -2,7 +2,7 @@ namespace Pridetix.GalviDex
 {
     // Property-id holders named by the item classes. A member's value is the value of the same
     // property's PEP_ constant in Props.cs (same name, or the name without PEP_ and the type prefix).
-    // A member with no such constant has its own number from 11001 up (11400 up for the web part's holders), above every number in the
+    // A member with no such constant has its own number from 11001 up (11400 up for the web part's holders, 11430 up for the WPF part's), above every number in the
     // Props.cs files. The flag members (TRUE, FALSE, True, False, PEAUTOCOLOR, kDouble, PEDT_DOUBLE) are not
     // property ids: they hold the values their callers read back (0, 1, the colour marker 1, and one
     // double item).
@@ -550,55 +550,25 @@ namespace Pridetix.GalviDex
         public const int eManualZAxisTick = 4020;
         public const int eZAxisWholeNumbers = 4061;
     }
-    internal class PropertyIndex
+    // Win32 message, scroll-bar and mouse-key values: the standard ones.
+    internal class Defines
     {
-        public const int l_SET2DYDataDOUBLE = 11430;
-        public const int l_SET2DXDataDOUBLE = 11431;
-        public const int l_RANDOMSUBSETSTOGRAPH = 11432;
-        public const int l_RANDOMPOINTSTOGRAPH = 11433;
-        public const int l_SET2D3DARRAY = 11434;
-        public const int l_DATASHOWSUBSETLINE = 11435;
-        public const int l_SET2D3DARRAYDOUBLE = 11436;
-        public const int ndt_REALTIMEQUANTITY = 11437;
-        public const int ndt_REALTIMESTARTINGINDEX = 11438;
-        public const int ndt_DYNAMICBUFFERS = 11439;
-        public const int AutoSet_Filter2D = 11440;
-        public const int AutoSet_AutoScaleData = 11441;
-        public const int ndt_SCALEFORYDATA = 11442;
-        public const int ndt_SCALEFORRIGHTAXISYDATA = 11443;
-        public const int ndt_DATANULLVALUE = 11444;
-        public const int ndt_APPENDYDATA = 11445;
-        public const int AutoSet_UsingYDataii = 11446;
-        public const int AutoSet_UsingXDataii = 11447;
-        public const int AutoSet_UsingZDataii = 11448;
-        public const int l_SET2DYDataSINGLE = 11449;
-        public const int l_SET2DXDataSINGLE = 11450;
-        public const int AutoSet_DataFiltering = 11451;
-        public const int ntl_NTSUBSETS = 11452;
-        public const int ntl_NTPOINTS = 11453;
-        public const int AutoSet_SubsetByPointMode = 11454;
-        public const int ndt_DATAPRECISION = 11455;
-        public const int ThreeDGraph_NoRangeCheck = 11456;
-        public const int MinSymbolSize = 11457;
-        public const int MaxSymbolSize = 11458;
-        public const int GraphAnnotationShow = 11459;
-        public const int TriangleAnnotationAdj = 3126;
-        public const int SizeCntl = 11460;
-        public const int GraphAnnotationTextDodge = 11461;
-        public const int GraphAnnotationMoveable = 11462;
-        public const int GraphAnnotationBackColor = 11463;
-        public const int GraphAnnotationOnSurfaces = 11464;
-        public const int HighLightAnnotationIndex = 11465;
-        public const int AllDodging = 11466;
-        public const int AllDodgingOffset = 11467;
-        public const int PointerOffset = 11468;
-        public const int LeftJustificationOutside = 4087;
-        public const int XZAxisObstacle = 4079;
-        public const int YAxisObstacle = 4081;
-        public const int SymbolObstacles = 11469;
-        public const int GanAnnotationTextFixedSize = 11470;
-        public const int GraphAnnotationShowShadows = 11471;
-        public const int GraphAnnotationHideIntersectingText = 11472;
+        public const int SB_HORZ = 0;
+        public const int SB_VERT = 1;
+        public const int WM_KEYDOWN = 0x0100;
+        public const int WM_KEYUP = 0x0101;
+        public const int WM_MOUSEMOVE = 0x0200;
+        public const int WM_LBUTTONDOWN = 0x0201;
+        public const int WM_LBUTTONDBLCLK = 0x0203;
+        public const int WM_RBUTTONUP = 0x0205;
+        public const int WM_MBUTTONDOWN = 0x0207;
+        public const int WM_MBUTTONUP = 0x0208;
+        public const int WM_MOUSEWHEEL = 0x020A;
+    }
+    internal class WM_KEYVALUES
+    {
+        public const int MK_SHIFT = 0x0004;
+        public const int MK_MBUTTON = 0x0010;
     }
 }
 
@@ -721,5 +691,68 @@ namespace Pridetix.GalviDex.Enums
         public const int nUSINGYDATAII = 3017;
         public const int nUSINGXDATAII = 3016;
         public const int nUSINGZDATAII = 3471;
+    }
+    internal class PropertyIndex
+    {
+        public const int l_SET2DYDataDOUBLE = 11430;
+        public const int l_SET2DXDataDOUBLE = 11431;
+        public const int l_RANDOMSUBSETSTOGRAPH = 11432;
+        public const int l_RANDOMPOINTSTOGRAPH = 11433;
+        public const int l_SET2D3DARRAY = 11434;
+        public const int l_DATASHOWSUBSETLINE = 11435;
+        public const int l_SET2D3DARRAYDOUBLE = 11436;
+        public const int ndt_REALTIMEQUANTITY = 11437;
+        public const int ndt_REALTIMESTARTINGINDEX = 11438;
+        public const int ndt_DYNAMICBUFFERS = 11439;
+        public const int AutoSet_Filter2D = 11440;
+        public const int AutoSet_AutoScaleData = 11441;
+        public const int ndt_SCALEFORYDATA = 11442;
+        public const int ndt_SCALEFORRIGHTAXISYDATA = 11443;
+        public const int ndt_DATANULLVALUE = 11444;
+        public const int ndt_APPENDYDATA = 11445;
+        public const int AutoSet_UsingYDataii = 11446;
+        public const int AutoSet_UsingXDataii = 11447;
+        public const int AutoSet_UsingZDataii = 11448;
+        public const int l_SET2DYDataSINGLE = 11449;
+        public const int l_SET2DXDataSINGLE = 11450;
+        public const int AutoSet_DataFiltering = 11451;
+        public const int ntl_NTSUBSETS = 11452;
+        public const int ntl_NTPOINTS = 11453;
+        public const int AutoSet_SubsetByPointMode = 11454;
+        public const int ndt_DATAPRECISION = 11455;
+        public const int ThreeDGraph_NoRangeCheck = 11456;
+        public const int MinSymbolSize = 11457;
+        public const int MaxSymbolSize = 11458;
+        public const int GraphAnnotationShow = 11459;
+        public const int TriangleAnnotationAdj = 3126;
+        public const int SizeCntl = 11460;
+        public const int GraphAnnotationTextDodge = 11461;
+        public const int GraphAnnotationMoveable = 11462;
+        public const int GraphAnnotationBackColor = 11463;
+        public const int GraphAnnotationOnSurfaces = 11464;
+        public const int HighLightAnnotationIndex = 11465;
+        public const int AllDodging = 11466;
+        public const int AllDodgingOffset = 11467;
+        public const int PointerOffset = 11468;
+        public const int LeftJustificationOutside = 4087;
+        public const int XZAxisObstacle = 4079;
+        public const int YAxisObstacle = 4081;
+        public const int SymbolObstacles = 11469;
+        public const int GanAnnotationTextFixedSize = 11470;
+        public const int GraphAnnotationShowShadows = 11471;
+        public const int GraphAnnotationHideIntersectingText = 11472;
+    }
+    internal class StaticSetGet
+    {
+        public const int LineAnnotBackColor = 3196;
+        public const int LineAnnotGlobalTextSize = 11480;
+        public const int ShowMargins = 3316;
+        public const int MarginLeft = 11481;
+        public const int MarginRight = 11482;
+        public const int MarginTop = 11483;
+        public const int MarginBottom = 11484;
+        public const int LineAnnotationYAxis_Show = 11485;
+        public const int LineAnnotationXAxis_Show = 11486;
+        public const int LineAnnotationZAxis_Show = 11487;
     }
 }

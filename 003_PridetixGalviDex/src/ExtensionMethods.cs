@@ -31,6 +31,14 @@ namespace Pridetix.GalviDex
         }
 
         /// <summary>
+        /// Runs the dispatcher's render work now, so a visual invalidated just before is drawn.
+        /// </summary>
+        public static void Refresh(this System.Windows.UIElement element)
+        {
+            element.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Render, new System.Action(delegate { }));
+        }
+
+        /// <summary>
         /// This is the inverse of ToColor. An alpha of 0x80 or more gives a negative int.
         /// </summary>
         public static int FromColor(this Color argb)

@@ -9,7 +9,7 @@ using System.Text;
 
 
 
-using Pridetix.GalviDex.Properties;
+using Pridetix.GalviDexWpf.Properties;
 using Pridetix.GalviDex.Enums;
 #endregion
 

@@ -354,23 +354,23 @@ namespace Pridetix.GalviDex
         {
             get
             {
-                // Setting 3011 uses its own code table. Here 17 means SticksNoBaseline, while the
-                // same code in Method means PointsPlusLine.
+                // Setting 3011 uses its own code table: 0, 2 and 17 are the enum's positions 0, 1
+                // and 2.
                 int iVal = Api.PEnget(Owner.m_hPE, 3011);
-                // Starting at None means any unlisted native code reads back as None.
-                int iRet = (int)PSGraphPlottingMethodII.None;
+                // Starting at Line means any unlisted native code reads back as Line.
+                int iRet = (int)PSGraphPlottingMethodII.Line;
                 switch (iVal)
                 {
                     case 0:
-                        iRet = (int)PSGraphPlottingMethodII.None;
+                        iRet = (int)PSGraphPlottingMethodII.Line;
                         break;
 
                     case 2:
-                        iRet = (int)PSGraphPlottingMethodII.Sticks;
+                        iRet = (int)PSGraphPlottingMethodII.Point;
                         break;
 
                     case 17:
-                        iRet = (int)PSGraphPlottingMethodII.SticksNoBaseline;
+                        iRet = (int)PSGraphPlottingMethodII.PointsPlusLine;
                         break;
                 }
                     
@@ -378,19 +378,19 @@ namespace Pridetix.GalviDex
             }
             set
             {
-                // An unlisted enum member is written as 0, which is None.
+                // An unlisted enum member is written as 0, which is Line.
                 int iVal = 0;
                 switch (value)
                 {
-                    case PSGraphPlottingMethodII.None:
+                    case PSGraphPlottingMethodII.Line:
                         iVal = 0;
                         break;
 
-                    case PSGraphPlottingMethodII.Sticks:
+                    case PSGraphPlottingMethodII.Point:
                         iVal = 2;
                         break;
 
-                    case PSGraphPlottingMethodII.SticksNoBaseline:
+                    case PSGraphPlottingMethodII.PointsPlusLine:
                         iVal = 17;
                         break;
                 }

@@ -99,4 +99,22 @@ namespace Pridetix.GalviDex.Structs
 	public struct PolygonData4D
 	{
 	}
+
+	/// <summary>
+	/// The Win32 DIBSECTION that GetObject fills for a DIB section bitmap: its BITMAP, its
+	/// BITMAPINFOHEADER, the three colour masks, the file-mapping handle and the offset in it.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct gdiDIBSECTION
+	{
+		public int bmType, bmWidth, bmHeight, bmWidthBytes;
+		public short bmPlanes, bmBitsPixel;
+		public IntPtr bmBits;
+		public int biSize, biWidth, biHeight;
+		public short biPlanes, biBitCount;
+		public int biCompression, biSizeImage, biXPelsPerMeter, biYPelsPerMeter, biClrUsed, biClrImportant;
+		public int dsBitfield0, dsBitfield1, dsBitfield2;
+		public IntPtr dshSection;
+		public int dsOffset;
+	}
 }
