@@ -20,7 +20,7 @@ typedef uint16_t wchr;                      /* UTF-16 code unit of CharSet.Unico
 #define JAGGED_PROP 1751                    /* PEP_bJAGGEDDATA: start indexes are rows */
 
 typedef struct {
-    int id, kind, count, stride;            /* kind: 'I' 4-byte, 'D' 8-byte, 'T' text */
+    int id, kind, size, count, stride;      /* kind: 'I' 4-byte, 'D' 8-byte, 'S' struct of size, 'T' text */
     unsigned char *data;                    /* numeric items, count * size bytes */
     wchr **text;                            /* text items */
 } prop_t;
@@ -32,21 +32,22 @@ static int ncharts;
 
 /* ---------------------------------------------------------------- property store */
 
-static int kind_of(int id)
+static const struct pe_kind *kind_of(int id)
 {
+    static const struct pe_kind item = { 0, 'I', 4 };
     int lo = 0, hi = (int)(sizeof pe_kinds / sizeof pe_kinds[0]) - 1;
     while (lo <= hi) {
         int mid = (lo + hi) / 2;
-        if (pe_kinds[mid].id == id) return pe_kinds[mid].kind;
+        if (pe_kinds[mid].id == id) return &pe_kinds[mid];
         if (pe_kinds[mid].id < id) lo = mid + 1; else hi = mid - 1;
     }
-    return 'I';
+    return &item;
 }
 
 static int atoi_w(const wchr *w);
 static const wchr empty_text[1];
 
-static int item_size(const prop_t *p) { return p->kind == 'D' ? 8 : 4; }
+static int item_size(const prop_t *p) { return p->kind == 'S' ? p->size : p->kind == 'D' ? 8 : 4; }
 
 #define HANDLE_BASE 0x10000             /* handles stay clear of the object type numbers */
 
@@ -65,7 +66,8 @@ static prop_t *find(chart_t *c, int id, int create)
     prop_t *p = &c->props[c->nprops++];
     memset(p, 0, sizeof *p);
     p->id = id;
-    p->kind = kind_of(id);
+    p->kind = kind_of(id)->kind;
+    p->size = kind_of(id)->size;
     return p;
 }
 
@@ -215,7 +217,7 @@ int PEnset(int h, int id, int v)
     prop_t *p = prop(h, id, 1);
     if (!p) return 0;
     if (p->kind == 'D') { double d = v; set_item(p, 0, &d); }
-    else if (p->kind != 'T') set_item(p, 0, &v);
+    else if (p->kind == 'I') set_item(p, 0, &v);
     return 1;
 }
 
@@ -253,12 +255,14 @@ int PEvsetW(int h, int id, const void *data, int n)
     return 1;
 }
 
-/* Copies the whole vector out; returns its size in bytes (text: its item count). */
+/* Copies the whole vector out (text and structs: the first item); returns its size in bytes (text
+   and structs: their item count). */
 int PEvgetW(int h, int id, void *out)
 {
     prop_t *p = prop(h, id, 0);
     if (!p) return 0;
     if (p->kind == 'T') { if (!is_null(out)) get_item(p, 0, out); return p->count; }
+    if (p->kind == 'S') { if (!is_null(out) && p->count) memcpy(out, p->data, p->size); return p->count; }
     if (!is_null(out) && p->count) memcpy(out, p->data, p->count * item_size(p));
     return p->count * item_size(p);
 }
@@ -340,7 +344,7 @@ static void put(buf_t *o, const void *v, size_t n)
 
 static void put_int(buf_t *o, int v) { put(o, &v, 4); }
 
-/* "PEST", total size, property count, then id, kind, stride, count and items of each. */
+/* "PEST", total size, property count, then id, kind, item size, stride, count and items of each. */
 static buf_t store(chart_t *c)
 {
     buf_t o = { 0 };
@@ -349,7 +353,7 @@ static buf_t store(chart_t *c)
     put_int(&o, c->nprops);
     for (int i = 0; i < c->nprops; i++) {
         prop_t *p = &c->props[i];
-        put_int(&o, p->id); put_int(&o, p->kind); put_int(&o, p->stride); put_int(&o, p->count);
+        put_int(&o, p->id); put_int(&o, p->kind); put_int(&o, p->size); put_int(&o, p->stride); put_int(&o, p->count);
         for (int k = 0; k < p->count; k++) {
             if (p->kind == 'T') { put_int(&o, (int)wlen(p->text[k])); put(&o, p->text[k], wlen(p->text[k]) * 2); }
             else put(&o, p->data + k * item_size(p), item_size(p));
@@ -374,6 +378,7 @@ static int load(int h, const unsigned char *s)
     for (int i = 0; i < n && s < end; i++) {
         prop_t *p = find(c, get_int(&s), 1);
         p->kind = get_int(&s);
+        p->size = get_int(&s);
         int stride = get_int(&s), count = get_int(&s);
         resize(p, count);
         p->stride = stride;

@@ -250,6 +250,43 @@ namespace Pridetix.GalviDex.Tests
             }
         }
 
+        /// <summary>Clicks raise the event of the hot spot the engine recorded for them.</summary>
+        [Theory]
+        [InlineData(typeof(Pe3do))]
+        [InlineData(typeof(Pepco))]
+        [InlineData(typeof(Pepso))]
+        public void ClickedHotSpotsRaiseTheirEvents(Type type)
+        {
+            using (Form form = new Form())
+            {
+                PEBase chart = (PEBase)Activator.CreateInstance(type);
+                form.Controls.Add(chart);
+                form.Show();
+                Application.DoEvents();
+                int hotSpotProperty = chart is Pepco ? PEProperty.paLastCicked : Props.PEP_structHOTSPOTDATA;
+                EventArg.TitleHotSpotEventArgs title = null;
+                EventArg.TableAnnotationEventArgs table = null;
+                AddHandler(chart, "PeMainTitle", (Action<EventArg.TitleHotSpotEventArgs>)(e => title = e));
+                AddHandler(chart, "PeTableAnnotation", (Action<EventArg.TableAnnotationEventArgs>)(e => table = e));
+                Structs.HotSpotData spot = new Structs.HotSpotData();
+
+                spot.Type = HotSpotType.MainTitle;
+                Api.PEvsetW(chart.m_hPE, hotSpotProperty, (object)spot, 1);
+                Deliver(chart, 0x0201, 0, 0);
+                spot.Type = HotSpotType.TableAnnotation2;
+                spot.Data1 = 1;
+                spot.Data2 = 3;
+                Api.PEvsetW(chart.m_hPE, hotSpotProperty, (object)spot, 1);
+                Deliver(chart, 0x0203, 0, 0);
+
+                Assert.False(title.DoubleClick);
+                Assert.True(table.DoubleClick);
+                Assert.Equal(2, table.TableIndex);
+                Assert.Equal(1, table.RowIndex);
+                Assert.Equal(3, table.ColumnIndex);
+            }
+        }
+
         [Fact]
         public void NotificationsFromElsewhereOrEndingAScrollRaiseNothing()
         {

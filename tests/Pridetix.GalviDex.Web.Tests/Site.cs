@@ -136,6 +136,13 @@ namespace Pridetix.GalviDex.Web.Tests
             if (Request["width"] != null) chart.Width = Unit.Parse(Request["width"]);
             if (Request["height"] != null) chart.Height = Unit.Parse(Request["height"]);
             if (Request["codebase"] != null) chart.CodebaseUrl = Request["codebase"];
+            if (Request["polygon"] != null)
+            {
+                // Four vertices (left, top, point, subset) of the polygon of subset 0, point 1,
+                // as the engine lists them.
+                int[] vertices = { 0, 20, 1, 0, 10, 21, 1, 0, 20, 22, 1, 0, 30, 23, 1, 0 };
+                Api.PEvsetW(chart.m_hPE, Props.PEP_rectIMAGEMAPPOLYS, vertices, 4);
+            }
             Controls.Add(chart);
         }
     }

@@ -92,6 +92,16 @@ namespace Pridetix.GalviDex.Web.Tests
             Assert.Equal(119, BitConverter.ToInt32(reply.Body, 20));
         }
 
+        [Theory]
+        [InlineData("Pe3do", "30,23,20,22,10,21,0,20")]
+        [InlineData("Pepso", "0,20,10,21,20,22,30,23")]
+        public void DataPointPolygonsBecomeMapAreas(string chart, string coords)
+        {
+            string page = Site.Get("Chart.aspx", "polygon=1&chart=" + chart).Text;
+
+            Assert.Contains("<AREA SHAPE=\"poly\" COORDS=\"" + coords + "\"", page);
+        }
+
         [Fact]
         public void SvgAndEmfImageMapsHaveNoMap()
         {
