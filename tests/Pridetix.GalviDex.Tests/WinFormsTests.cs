@@ -19,7 +19,12 @@ namespace Pridetix.GalviDex.Tests
 
         static T OnForm<T>(Form form) where T : PEBase, new()
         {
-            T chart = new T();
+            return (T)OnForm(form, typeof(T));
+        }
+
+        static PEBase OnForm(Form form, Type type)
+        {
+            PEBase chart = (PEBase)Activator.CreateInstance(type);
             chart.SetBounds(0, 0, 300, 200);
             form.Controls.Add(chart);
             form.Show();
@@ -221,10 +226,7 @@ namespace Pridetix.GalviDex.Tests
         {
             using (Form form = new Form())
             {
-                PEBase chart = (PEBase)Activator.CreateInstance(type);
-                form.Controls.Add(chart);
-                form.Show();
-                Application.DoEvents();
+                PEBase chart = OnForm(form, type);
                 string raised = "";
                 EventArg.CustomMenuEventArgs menu = null;
                 EventArg.TAMovedEventArgs moved = null;
@@ -259,10 +261,7 @@ namespace Pridetix.GalviDex.Tests
         {
             using (Form form = new Form())
             {
-                PEBase chart = (PEBase)Activator.CreateInstance(type);
-                form.Controls.Add(chart);
-                form.Show();
-                Application.DoEvents();
+                PEBase chart = OnForm(form, type);
                 int hotSpotProperty = chart is Pepco ? PEProperty.paLastCicked : Props.PEP_structHOTSPOTDATA;
                 EventArg.TitleHotSpotEventArgs title = null;
                 EventArg.TableAnnotationEventArgs table = null;

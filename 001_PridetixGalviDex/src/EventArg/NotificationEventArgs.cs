@@ -142,16 +142,11 @@ namespace Pridetix.GalviDex.EventArg
     /// The CustomTrackingOtherText event's parameters passed to an event handler are defined in this class.
     /// The handler may replace TrackingText; the control hands it back to the chart.
     /// </summary>
-    public class CustomTrackingOtherTextEventArgs : System.EventArgs
+    public class CustomTrackingOtherTextEventArgs : CustomTrackingDataTextEventArgs
     {
-        private string m_TrackingText;
-
-        public CustomTrackingOtherTextEventArgs(string trackingText)
+        public CustomTrackingOtherTextEventArgs(string trackingText) : base(trackingText)
         {
-            m_TrackingText = trackingText;
         }
-
-        public string TrackingText { get { return m_TrackingText; } set { m_TrackingText = value; } }
     }
 
     /// <summary>
