@@ -81,6 +81,15 @@ namespace Pridetix.GalviDex.Web.Tests
         }
 
         [Fact]
+        public void SvgOfAnInternalMdiServerIsNotCompressed()
+        {
+            Reply reply = Site.Get("Chart.aspx", "rendering=BinaryImageStream&image=Svg&mdi=1", "gzip");
+
+            Assert.False(reply.Headers.ContainsKey("Content-Encoding"));
+            Assert.StartsWith("<svg", reply.Text);
+        }
+
+        [Fact]
         public void EmfTakesTheControlSize()
         {
             Reply reply = Site.Get("Chart.aspx", "rendering=BinaryImageStream&image=Emf&width=250&height=120");
