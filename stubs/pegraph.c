@@ -65,9 +65,10 @@ static prop_t *find(chart_t *c, int id, int create)
     c->props = realloc(c->props, (c->nprops + 1) * sizeof(prop_t));
     prop_t *p = &c->props[c->nprops++];
     memset(p, 0, sizeof *p);
+    const struct pe_kind *k = kind_of(id);
     p->id = id;
-    p->kind = kind_of(id)->kind;
-    p->size = kind_of(id)->size;
+    p->kind = k->kind;
+    p->size = k->size;
     return p;
 }
 
