@@ -4,9 +4,6 @@ namespace Pridetix.GalviDex.Enums
     // The enums below carry the members that the library's code and doc comments name, with the values
     // those comments give; a member without a given value counts up from the one before it.
     /// <summary>
-    /// How the chart paints: the values are the engine's GDI+ and DirectX rendering codes.
-    /// </summary>
-    /// <summary>
     /// The engine's hot-list property of the image map polygons (PEP_rectIMAGEMAPPOLYS).
     /// </summary>
     public enum GetSpecial { HotListNextItem = 2124 };
@@ -14,6 +11,9 @@ namespace Pridetix.GalviDex.Enums
     /// Which hot list is read: the data point polygons are list 0.
     /// </summary>
     public enum HotListIndex { DataPoint = 0 };
+    /// <summary>
+    /// How the chart paints: the values are the engine's GDI+ and DirectX rendering codes.
+    /// </summary>
     public enum PaintMode { GDIplus = 2, DirectX = 4 };
     /// <summary>
     /// How Pedo reaches the page: streamed data, the ActiveX stream, or the object tag.
