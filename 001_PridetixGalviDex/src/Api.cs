@@ -76,6 +76,9 @@ public class Api
     public static extern int PEvsetW(int hObject, int nProperty, ref float lpfData, int nItems);
 
     [DllImport("PEGRPH.DLL")]
+    public static extern int PEvsetW(int hObject, int nProperty, ref double lpfData, int nItems);
+
+    [DllImport("PEGRPH.DLL")]
     public static extern int PEvsetW(int hObject, int nProperty, double[] lpfData, int nItems);
 
     [DllImport("PEGRPH.DLL")]

@@ -241,7 +241,7 @@ namespace Pridetix.GalviDex
             // any error, and nothing is written.
             if (nSubsets != this.GetLength(0)) return;
             if (nPoints != this.GetLength(1)) return;
-            Api.PEvsetW(Owner.m_hPE, nProp, source, nSubsets * nPoints);
+            Api.PEvsetW(Owner.m_hPE, nProp, ref source[0, 0], nSubsets * nPoints);
         }
 
         public void FastCopyFromJagged(float[] source, int nSubset)

@@ -310,7 +310,7 @@ namespace Pridetix.GalviDex
 
             // The 2-D array is passed whole, in row-major order, so subset r starts at element r *
             // columns.
-            Api.PEvsetW(Owner.m_hPE, nProp, source, NumRows * NumCols);
+            Api.PEvsetW(Owner.m_hPE, nProp, ref source[0, 0], NumRows * NumCols);
         }
 
         /// <summary>

@@ -95,6 +95,9 @@ namespace Pridetix.GalviDex
         public static extern int PEvsetW(int hObject, int nProperty, ref float lpfData, int nItems);
 
         [DllImport("PEGRPf.DLL", EntryPoint = "PEvsetW")]
+        public static extern int PEvsetW(int hObject, int nProperty, ref double lpfData, int nItems);
+
+        [DllImport("PEGRPf.DLL", EntryPoint = "PEvsetW")]
         public static extern int PEvsetW(int hObject, int nProperty, double[] lpfData, int nItems);
 
         [DllImport("PEGRPf.DLL", EntryPoint = "PEvsetW")]

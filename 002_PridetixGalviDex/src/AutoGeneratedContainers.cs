@@ -680,7 +680,7 @@ namespace Pridetix.GalviDex
             }
             // The whole 2-D array is handed to the engine in one call as nSubsets * nPoints
             // values, unlike CopyFrom, which sets one cell at a time.
-            Api.PEvsetW(Owner.m_hPE, nProp, source, nSubsets * nPoints);
+            Api.PEvsetW(Owner.m_hPE, nProp, ref source[0, 0], nSubsets * nPoints);
         }
         /// <summary>Gets or sets a value as defined by <c>TwoDimensionalDoubleArray</c> on PegeApi function PEvset-PEvget, PEvsetcell-PEvgetcell, or PEvsetEx.<seealso cref="TwoDimensionalDoubleArray"/></summary>
         public double this[int subsetIndex, int pointIndex]

@@ -643,7 +643,7 @@ namespace Pridetix.GalviDex
             // The whole 2-D array is passed as one block of n*m elements. For example, a 3 by 5
             // source sends 15 values.
             s = n * m; // size
-            Api.PEvsetW(Owner.m_hPE, nProp, source, s);
+            Api.PEvsetW(Owner.m_hPE, nProp, ref source[0, 0], s);
             return;
         }
 

@@ -64,6 +64,9 @@ namespace Pridetix.GalviDex
     [DllImport("PEGRPG.DLL")]
     public static extern int PEvsetW(/*PEObject*/ int hObject, /*PEvaProp*/ int nProperty,
         ref float lpfData, int nItems);
+    [DllImport("PEGRPG.DLL")]
+    public static extern int PEvsetW(/*PEObject*/ int hObject, /*PEvaProp*/ int nProperty,
+        ref double lpfData, int nItems);
     //static Data arrays
     [DllImport("PEGRPG.DLL")]
     public static extern int PEvsetW(/*PEObject*/ int hObject, /*PEvaProp*/ int nProperty,

@@ -147,6 +147,24 @@ namespace Pridetix.GalviDex.Tests
             }
         }
 
+        [Fact]
+        public void FastCopyFromSendsTheWholeBlock()
+        {
+            using (Form form = new Form())
+            {
+                Pe3do surface = OnForm<Pe3do>(form);
+                surface.PeData.Subsets = 2;
+                surface.PeData.Points = 3;
+                surface.PeData.Y.FastCopyFrom(new float[,] { { 1, 2, 3 }, { 4, 5, 6 } });
+                surface.PeData.Zii.FastCopyFrom(new double[,] { { 0.5, 1.5, 2.5 }, { 3.5, 4.5, 5.5 } });
+
+                Assert.Equal(2f, surface.PeData.Y[0, 1]);
+                Assert.Equal(6f, surface.PeData.Y[1, 2]);
+                Assert.Equal(1.5, surface.PeData.Zii[0, 1]);
+                Assert.Equal(5.5, surface.PeData.Zii[1, 2]);
+            }
+        }
+
         static IDataReader Rows(params object[][] rows)
         {
             DataTable table = new DataTable();
