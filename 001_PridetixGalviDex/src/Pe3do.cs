@@ -2025,6 +2025,9 @@ namespace Pridetix.GalviDex
 				{
 					// render the 3d image with DirectX
 					Api.PErender3DX(m_hPE, OffscreenDC);
+
+					// Reset flag to indicate the paint is done
+					Api.PEnset(m_hPE, PEP_nUSERPAINTISBUSY, 0);
 				}
 				else
 				{
