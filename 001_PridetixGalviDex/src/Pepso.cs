@@ -434,9 +434,10 @@ namespace Pridetix.GalviDex
 					unsafe 
 					{
 						// The engine returns the number text as 48 fixed chars starting at c0; the
-						// string is built from all 48 chars, so any trailing content after the
-						// terminator is included.
+						// string is cut at the first terminator, so trailing content is dropped.
 						szNumber = new string((char*)&CGN.c0, 0, 48);
+						int nTerm = szNumber.IndexOf('\0');
+						if (nTerm >= 0) szNumber = szNumber.Substring(0, nTerm);
 					}
 
 					EventArg.CustomGridNumberEventArgs e = new EventArg.CustomGridNumberEventArgs(nAxisType, nAxisIndex, dNumber, szNumber);
@@ -1149,10 +1150,10 @@ namespace Pridetix.GalviDex
 							(nLiveCrosshairs != 0 && bDrawingCursor != 0 && nMouseButtonIndicator != 0) ||
 							(nLiveCrosshairs != 0 && bCursorOnly != 0))
 						{
-							bCopiedThroughMemory = true;
 							mhBmp = Api.PEnget (m_hPE, 1727);
 							if (mhBmp != 0)
 							{
+								bCopiedThroughMemory = true;
 								mhDC = Api.PEnget(m_hPE, 1728);
 								// Copy the rendered image into the memory bitmap
 								mhOldBmp = Win32.SelectObject(mhDC, mhBmp);
@@ -1187,8 +1188,8 @@ namespace Pridetix.GalviDex
 						}
 					}
 
-					// When the backing bitmap was absent, bCopiedThroughMemory is still true and
-					// nothing is copied to the screen in that pass.
+					// When the backing bitmap was absent, bCopiedThroughMemory stays false and the
+					// rendered image is copied directly to the screen.
 					if (!bCopiedThroughMemory)
 					{
 						Win32.SetViewportOrgEx(dheDC.ToInt32(), 0, 0, ref pntOriginBitmapVp);
