@@ -174,7 +174,7 @@ namespace Pridetix.GalviDex
         [NotifyParentProperty(true)]
         [Category("Placement")]
         [Description("Set to true to make table annotation visible.")]
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public bool Show
         {
             get { return _showTableAnnotation; }
