@@ -147,8 +147,8 @@ namespace Pridetix.GalviDex
             {
                 Color dataValue = new Color();
                 // This branch reads the first row before the loop to learn the row and column
-                // counts from its DataView, so an empty view reaches the cast with no current row.
-                dataEnumerator.MoveNext();
+                // counts from its DataView; an empty view binds nothing and returns 0.
+                if (!dataEnumerator.MoveNext()) return (0);
                 System.Data.DataRowView tmp = (System.Data.DataRowView)dataEnumerator.Current;
                 int nRows = tmp.DataView.Count;
                 int nColumns = tmp.Row.ItemArray.GetLength(0);
@@ -338,7 +338,7 @@ namespace Pridetix.GalviDex
             else if (dataEnumerator.GetType().ToString() == "System.Array+SZArrayEnumerator")
             {
                 int dataValue;
-                dataEnumerator.MoveNext();
+                if (!dataEnumerator.MoveNext()) return (0);
                 System.Data.DataRowView tmp = (System.Data.DataRowView)dataEnumerator.Current;
                 int numPointsRows = tmp.DataView.Count;
                 int numSubsetsColumns = tmp.Row.ItemArray.GetLength(0);
@@ -492,7 +492,7 @@ namespace Pridetix.GalviDex
             else if (dataEnumerator.GetType().ToString() == "System.Array+SZArrayEnumerator")
             {
                 double dataValue;
-                dataEnumerator.MoveNext();
+                if (!dataEnumerator.MoveNext()) return (0);
                 System.Data.DataRowView tmp = (System.Data.DataRowView)dataEnumerator.Current;
                 int numPointsRows = tmp.DataView.Count;
                 int numSubsetsColumns = tmp.Row.ItemArray.GetLength(0);
@@ -746,7 +746,7 @@ namespace Pridetix.GalviDex
             else if (dataEnumerator.GetType().ToString() == "System.Array+SZArrayEnumerator")
             {
                 double dataValue = 0;
-                dataEnumerator.MoveNext();
+                if (!dataEnumerator.MoveNext()) return (0);
                 System.Data.DataRowView tmp = (System.Data.DataRowView)dataEnumerator.Current;
                 int nRows = tmp.DataView.Count;
                 int nColumns = tmp.Row.ItemArray.GetLength(0);
