@@ -224,7 +224,7 @@ namespace Pridetix.GalviDex
         } //end destructor
 
         //dispose
-        public new void Dispose()
+        public override void Dispose()
         {
             Dispose(true);
             base.Dispose();
