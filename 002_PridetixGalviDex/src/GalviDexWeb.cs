@@ -755,7 +755,8 @@ namespace Pridetix.GalviDex
                 // The first row is read before the loop to get the view's row count and the column
                 // count. Inside the loop the enumerator advances only between rows, so it never
                 // moves past the last row counted.
-                e.MoveNext();
+                if (!e.MoveNext())
+                    return 0;
                 r = (System.Data.DataRowView)e.Current;
                 RowCount = r.DataView.Count;
                 ColCount = r.Row.ItemArray.GetLength(0);
@@ -977,7 +978,8 @@ namespace Pridetix.GalviDex
                 System.DateTime dv;
 
                 Value = 0;
-                e.MoveNext();
+                if (!e.MoveNext())
+                    return 0;
                 r = (System.Data.DataRowView)e.Current;
                 RowCount = r.DataView.Count;
                 ColCount = r.Row.ItemArray.GetLength(0);
@@ -1361,10 +1363,10 @@ namespace Pridetix.GalviDex
                 // Strings of 255 or more characters take a 6-byte header, shorter ones a 4-byte
                 // header, plus 2 bytes per character. For example, "ab" and "xyz" give 2 + (4+4) +
                 // (4+6) + 8 = 28 bytes in total.
-                if (this[i].Length >= 255)
-                    n += 6 + (this[i].Length * 2);
+                if ((this[i] ?? "").Length >= 255)
+                    n += 6 + ((this[i] ?? "").Length * 2);
                 else
-                    n += 4 + (this[i].Length * 2);
+                    n += 4 + ((this[i] ?? "").Length * 2);
             }
 
             // A fixed 8 bytes is added after all string records.
@@ -1455,7 +1457,8 @@ namespace Pridetix.GalviDex
                 string s;
                 System.Data.DataRowView r;
 
-                e.MoveNext();
+                if (!e.MoveNext())
+                    return 0;
                 r = (System.Data.DataRowView)e.Current;
                 RowCount = r.DataView.Count;
                 ColCount = r.Row.ItemArray.GetLength(0);
