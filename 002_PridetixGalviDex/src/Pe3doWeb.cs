@@ -250,6 +250,7 @@ namespace Pridetix.GalviDex
 // =================== Protected Methods of class ===============
 		protected override void OnLoad(EventArgs e)
 		{
+			base.OnLoad(e);
 		}
 		internal void SetHandle()
 		{
@@ -319,13 +320,14 @@ namespace Pridetix.GalviDex
 		}
 		private void changeService_ComponentRemoved(object s, ComponentEventArgs e)
 		{
-      if(Site != null && Site.DesignMode && bEventsHooked)
+      if(e.Component == this && Site != null && Site.DesignMode && bEventsHooked)
 				{
 					IComponentChangeService changeService = (IComponentChangeService)this.Site.GetService(typeof(IComponentChangeService));
 					if(changeService != null)
 					{
 						changeService.ComponentChanged -=  evtChanged; 
 						changeService.ComponentRemoved -= evtRemoved;
+						bEventsHooked = false;
 					}
 				}
 		}
