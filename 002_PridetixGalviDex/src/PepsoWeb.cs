@@ -88,11 +88,11 @@ namespace Pridetix.GalviDex
         private System.ComponentModel.Design.ComponentChangedEventHandler evtChanged;
 
         /// <summary>
-        /// Removing any component unhooks both handlers. bEventsHooked is not cleared here.
+        /// Removing this component unhooks both handlers. bEventsHooked is not cleared here.
         /// </summary>
         private void changeService_ComponentRemoved(object s, System.ComponentModel.Design.ComponentEventArgs e)
         {
-            if (this.Site != null && this.Site.DesignMode && this.bEventsHooked)
+            if (e.Component == this && this.Site != null && this.Site.DesignMode && this.bEventsHooked)
             {
                 System.ComponentModel.Design.IComponentChangeService changeService = 
                    (System.ComponentModel.Design.IComponentChangeService)this.Site.GetService(typeof(System.ComponentModel.Design.IComponentChangeService));
@@ -430,12 +430,12 @@ namespace Pridetix.GalviDex
 				output.Write('\"');
 			
 				if(this.BorderColor != Color.Empty) { output.Write("border-color:");
-					output.Write(this.BorderColor.ToString());
+					output.Write(ColorTranslator.ToHtml(this.BorderColor));
 					output.Write(";");
 				}
 			
 				// Border width and style are always written, even when no border color is set.
-				output.Write("border-width:");	output.Write(this.BorderWidth.Value.ToString());   output.Write(";");
+				output.Write("border-width:");	output.Write(this.BorderWidth.IsEmpty ? "0" : this.BorderWidth.ToString());   output.Write(";");
 				output.Write("border-style:"); output.Write(this.BorderStyle.ToString()); output.Write(";");
 				output.Write('\"');
 
