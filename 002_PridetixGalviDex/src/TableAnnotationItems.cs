@@ -499,14 +499,14 @@ namespace Pridetix.GalviDex {
 
 		/// <summary>
 		/// This reads the chart's stored rectangle for the table annotation. The four stored fields
-		/// are passed straight to the Rectangle constructor in the order Left, Top, Right, Bottom.
+		/// are passed to Rectangle.FromLTRB in the order Left, Top, Right, Bottom.
 		/// </summary>
 		public Rectangle GetRectTA() {
 			Structs.Rect GTA;
 
 			GTA = new Structs.Rect() ;
 			Api.PEvgetW(Owner.m_hPE, (int)PEP.PEP_rectTABLEANNOTATION, ref GTA);
-			Rectangle rectTABLEANNOTATION = new Rectangle(GTA.Left, GTA.Top, GTA.Right, GTA.Bottom);
+			Rectangle rectTABLEANNOTATION = Rectangle.FromLTRB(GTA.Left, GTA.Top, GTA.Right, GTA.Bottom);
 			return rectTABLEANNOTATION; }
 
 		[Browsable(false)]
