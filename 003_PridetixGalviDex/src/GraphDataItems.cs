@@ -327,7 +327,8 @@ namespace Pridetix.GalviDex
                 double dValuei = 0;
 
                 // single dimension array type, means it must be DataTable/DataView connection.
-                enumerator.MoveNext();
+                if (!enumerator.MoveNext())
+                    return;
                 // Column count and row count are taken from the first DataRowView, so every row of
                 // the view is assumed to have the same columns.
                 System.Data.DataRowView dataRowView = (System.Data.DataRowView)enumerator.Current;
@@ -504,7 +505,8 @@ namespace Pridetix.GalviDex
                 double dValuei = 0;
 
                 // single dimension array type, means it must be DataTable/DataView connection.
-                enumerator.MoveNext();
+                if (!enumerator.MoveNext())
+                    return;
                 System.Data.DataRowView dataRowView = (System.Data.DataRowView)enumerator.Current;
                 int nRow = dataRowView.DataView.Count;
 
