@@ -119,10 +119,10 @@ namespace Pridetix.GalviDex
                         X[icolCount - 1, Pointslimit] = 0.0F;
 
                         // Prepare Graph Backend since the subsets and points are now fixed
-                        Owner.m_bSubsetByPoint = false;
+                        Owner.m_bSubsetByPoint = true;
                         Owner.m_nSubsets = icolCount - 1;
                         Owner.m_nPoints = Pointslimit;
-                        Api.PEnset(Owner.m_hPE, (int)Enums.PEP.nSUBSETBYPOINT, 0);
+                        Api.PEnset(Owner.m_hPE, (int)Enums.PEP.nSUBSETBYPOINT, 1);
                         Api.PEnset(Owner.m_hPE, (int)Enums.PEP.nSUBSETS, icolCount - 1);
                         Api.PEnset(Owner.m_hPE, (int)Enums.PEP.nPOINTS, Pointslimit);
                     }
@@ -200,7 +200,8 @@ namespace Pridetix.GalviDex
                 // ========================================
                 // Initialize graph, prepare for data
                 // ========================================
-                itr.MoveNext();
+                if (!itr.MoveNext())
+                    return;
                 // The first row gives the view's row count and its column count.
                 DataRowView drowView = (DataRowView)itr.Current;
                 int tableCount = drowView.DataView.Count;
