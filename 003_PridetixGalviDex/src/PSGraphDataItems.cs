@@ -250,7 +250,12 @@ namespace Pridetix.GalviDex
                 // ========================================
                 // Initialize graph, prepare for data
                 // ========================================
-                itr.MoveNext();
+                if (!itr.MoveNext())
+                {
+                    Api.PEnset(Owner.m_hPE, (int)Enums.PEP.nPOINTS, 0);
+                    Owner.m_nPoints = 0;
+                    return;
+                }
                 // The first row gives the view's row count and the column count; the whole load is
                 // sized from them.
                 DataRowView drowView = (DataRowView)itr.Current;
