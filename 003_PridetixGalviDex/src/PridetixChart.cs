@@ -482,7 +482,7 @@ namespace Pridetix.GalviDex
             }
             return;
          }
-         Win32.SendMessage(m_hPE, Defines.WM_KEYDOWN, (IntPtr)nVirtKey, (IntPtr)lKeyData);
+         Win32.SendMessage(m_hPE, Defines.WM_KEYUP, (IntPtr)nVirtKey, (IntPtr)lKeyData);
          e.Handled = true;
       }
       /// <summary>
@@ -506,7 +506,7 @@ namespace Pridetix.GalviDex
             }
             return; 
          }
-         Win32.SendMessage(m_hPE, Defines.WM_KEYUP, (IntPtr)nVirtKey, (IntPtr)lKeyData);
+         Win32.SendMessage(m_hPE, Defines.WM_KEYDOWN, (IntPtr)nVirtKey, (IntPtr)lKeyData);
          if (m_Owner.IsInputKey(e.Key))
          {
             e.Handled = true;
@@ -1439,6 +1439,7 @@ namespace Pridetix.GalviDex
                         m_bIsDxAvailable = false;
                         m_Owner.m_bIsDxAvailable = false;
                         Api.PEnset(m_hPE, PEP_nRENDERENGINE, 0);
+                        Api.PEnset(m_hPE, PEP_fMETAFILETHREAD, 0);
                         return;
                      }
                      else
@@ -1575,7 +1576,9 @@ namespace Pridetix.GalviDex
                         m_bIsDxAvailable = false;
                         m_Owner.m_bIsDxAvailable = false;
                         Api.PEnset(m_hPE, PEP_nRENDERENGINE, 0);
+                        imageDx.Unlock();
                         imageDx = null;
+                        Api.PEnset(m_hPE, PEP_fMETAFILETHREAD, 0);
 
                         return;
                      }
