@@ -412,7 +412,8 @@ namespace Pridetix.GalviDex
                 double dValuei = 0;
 
                 // single dimension array type, means it must be DataTable/DataView connection.
-                enumerator.MoveNext();
+                if (!enumerator.MoveNext())
+                    return;
                 System.Data.DataRowView dataRowView = (System.Data.DataRowView)enumerator.Current;
 
                 // Count reflects the view's row filter, so only visible rows are copied.
@@ -606,7 +607,8 @@ namespace Pridetix.GalviDex
                 double dValuei = 0;
 
                 // single dimension array type, means it must be DataTable/DataView connection.
-                enumerator.MoveNext();
+                if (!enumerator.MoveNext())
+                    return;
                 System.Data.DataRowView dataRowView = (System.Data.DataRowView)enumerator.Current;
 
                 int nRow = dataRowView.DataView.Count;
