@@ -590,7 +590,7 @@ namespace Pridetix.GalviDex
                 // ========================================
                 // Initialize graph, prepare for data
                 // ========================================
-                itr.MoveNext();
+                if (!itr.MoveNext()) return;
                 // Moves to the first row so the view, its row count and its column count can be
                 // read; the shape comes from this row.
                 DataRowView drowView = (DataRowView)itr.Current;
