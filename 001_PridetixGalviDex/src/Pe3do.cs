@@ -757,9 +757,11 @@ namespace Pridetix.GalviDex
 					dNumber = CustomGridNumberStruct.dNumber;
 					unsafe
 					{
-						// Reads the full 48-character label buffer, so the string keeps any
-						// trailing NUL characters.
+						// Reads the 48-character label buffer and cuts the string at the first
+						// NUL, so trailing content is dropped.
 						Lab = new string(&CustomGridNumberStruct.c0.cd0, 0, 48);
+						int nTerm = Lab.IndexOf('\0');
+						if (nTerm >= 0) Lab = Lab.Substring(0, nTerm);
 					}
 					
 					// Allow Users to change dNumber or Lab
