@@ -503,7 +503,7 @@ namespace Pridetix.GalviDex
 
 		[ NotifyParentProperty( true ) ]
 		[ System.ComponentModel.Description("Set to true to make table annotation visible.") ]
-		[ System.ComponentModel.DefaultValue( false ) ]
+		[ System.ComponentModel.DefaultValue( true ) ]
         [ System.ComponentModel.Category( "Placement" ) ]
 		public bool Show
 		{

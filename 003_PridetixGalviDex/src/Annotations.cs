@@ -1193,7 +1193,7 @@ namespace Pridetix.GalviDex
 			Category("Placement"),
 			Description("Set to true to make table annotation visible."),
 			NotifyParentProperty(true),
-			DefaultValue(false)
+			DefaultValue(true)
 		]
 		public bool Show
 		{
