@@ -691,9 +691,9 @@ namespace Pridetix.GalviDex
             {
                 // .NET ADO.NET v2.0 version DataTable or .DataView
                 // E1 Enumerator at top of DataTable.defaultView
-                e1.MoveNext();
-                // The first MoveNext result is not checked, so this path needs at least one row.
-                // With no rows, Current throws InvalidOperationException.
+                // An empty view writes no cells.
+                if (!e1.MoveNext())
+                    return 0;
                 DataRowView d = (DataRowView)e1.Current;
                 // The count comes from the view the row belongs to, and it sets how many cells are
                 // written.

@@ -400,9 +400,8 @@ namespace Pridetix.GalviDex
             if (myEnumerator.GetType().ToString() == "System.Array+SZArrayEnumerator") 
             { 
                 float g = 0; 
-                // The first row is used to size the copy without checking MoveNext's result, so
-                // this path expects at least one row.
-                myEnumerator.MoveNext(); 
+                // The first row is used to size the copy; an empty view copies nothing.
+                if (!myEnumerator.MoveNext()) return 0; 
                 System.Data.DataRowView dataRowView = (System.Data.DataRowView)myEnumerator.Current; 
                 int nSubsetCount = dataRowView.Row.ItemArray.GetLength(0); 
                 // The number of points is taken from the whole view, then cut down so it ends at

@@ -1230,7 +1230,8 @@ namespace Pridetix.GalviDex
                 System.DateTime dv;
 
                 Value = 0;
-                e.MoveNext();
+                if (!e.MoveNext())
+                    return 0;
                 r = (System.Data.DataRowView)e.Current;
                 RowCount = r.DataView.Count;
                 ColCount = r.Row.ItemArray.GetLength(0);
