@@ -383,9 +383,9 @@ namespace Pridetix.GalviDex
 				output.Write("style="); output.Write('"'); 
 				if(!BorderColor.IsEmpty)
 				{
-					output.Write("border-color:");output.Write(BorderColor.ToString());output.Write(";");
+					output.Write("border-color:");output.Write(ColorTranslator.ToHtml(BorderColor));output.Write(";");
 				}
-				output.Write("border-width:");output.Write(BorderWidth.Value.ToString());output.Write(";");
+				output.Write("border-width:");output.Write(BorderWidth.IsEmpty ? "0" : BorderWidth.ToString());output.Write(";");
 				output.Write("border-style:");output.Write(BorderStyle.ToString());output.Write(";");
         output.Write('"'); 
 
