@@ -88,7 +88,8 @@ namespace Pridetix.GalviDex
         private System.ComponentModel.Design.ComponentChangedEventHandler evtChanged;
 
         /// <summary>
-        /// Removing this component unhooks both handlers. bEventsHooked is not cleared here.
+        /// Removing this component unhooks both handlers and clears bEventsHooked, so OnInit can
+        /// hook them again.
         /// </summary>
         private void changeService_ComponentRemoved(object s, System.ComponentModel.Design.ComponentEventArgs e)
         {
@@ -101,6 +102,7 @@ namespace Pridetix.GalviDex
                     // Unsubscribe from the events
                     changeService.ComponentChanged -= this.evtChanged;
                     changeService.ComponentRemoved -= this.evtRemoved;
+                    this.bEventsHooked = false;
                 }
             }
         }
@@ -336,6 +338,7 @@ namespace Pridetix.GalviDex
 		/// </summary>
 		protected override void OnLoad(EventArgs e)
 		{
+			base.OnLoad(e);
 		}
 
 		/// <summary>
