@@ -1473,6 +1473,7 @@ namespace Pridetix.GalviDex
                            m_bIsDxAvailable = false;
                            m_Owner.m_bIsDxAvailable = false;
                            Api.PEnset(m_hPE, PEP_nRENDERENGINE, 0);
+                           Api.PEnset(m_hPE, PEP_fMETAFILETHREAD, 0);
                         return;
                         }
                      }
@@ -1481,6 +1482,7 @@ namespace Pridetix.GalviDex
                         m_bIsDxAvailable = false;
                         m_Owner.m_bIsDxAvailable = false;
                         Api.PEnset(m_hPE, PEP_nRENDERENGINE, 0);
+                        Api.PEnset(m_hPE, PEP_fMETAFILETHREAD, 0);
                         return;
                      }
                   }
@@ -1544,6 +1546,7 @@ namespace Pridetix.GalviDex
                         m_bIsDxAvailable = false;
                         m_Owner.m_bIsDxAvailable = false;
                         Api.PEnset(m_hPE, PEP_nRENDERENGINE, 0);
+                        Api.PEnset(m_hPE, PEP_fMETAFILETHREAD, 0);
                         return;
                      }
                      imageDx.SetBackBuffer(D3DResourceType.IDirect3DSurface9, surfaceDx, true);
