@@ -340,6 +340,43 @@ namespace Pridetix.GalviDex.Tests
             }
         }
 
+        /// <summary>The engine's custom grid number: 2 ints, a double, then 48 UTF-16 chars, here "5".</summary>
+        [Theory]
+        [InlineData(typeof(Pe3do))]
+        [InlineData(typeof(Pepso))]
+        public void GridNumberHandlerGetsTheEngineLabel(Type type)
+        {
+            using (Form form = new Form())
+            {
+                PEBase chart = OnForm(form, type);
+                double[] grid = new double[14];
+                grid[1] = 5;
+                grid[2] = BitConverter.Int64BitsToDouble('5');
+                Api.PEvsetW(chart.m_hPE, Props.PEP_structCUSTOMGRIDNUMBERS, grid, 1);
+                EventArg.CustomGridNumberEventArgs given = null;
+                AddHandler(chart, "PeCustomGridNumber", (Action<EventArg.CustomGridNumberEventArgs>)(e => given = e));
+
+                Notify(chart, 3979);
+
+                Assert.Equal(5, given.NumberValue);
+                Assert.Equal("5", given.NumberString);
+            }
+        }
+
+        [Fact]
+        public void Direct3DPaintLeavesTheChartFreeToPaintAgain()
+        {
+            using (Form form = new Form())
+            {
+                Pe3do surface = OnForm<Pe3do>(form);
+                surface.PeConfigure.RenderEngine = RenderEngine.Direct3D;
+
+                surface.Refresh();
+
+                Assert.Equal(0, Api.PEnget(surface.m_hPE, Props.PEP_bPAINTING));
+            }
+        }
+
         [Fact]
         public void RecreatedHandleGetsAFreshEngineObject()
         {
