@@ -109,7 +109,7 @@ namespace Pridetix.GalviDex.Web.Tests
 
     /// <summary>
     /// Chart.aspx: one chart, chosen and set up by the query string (chart, rendering, image,
-    /// width, height, codebase, polygon, mdi), filled as the example site fills it.
+    /// width, height, codebase, border, polygon, mdi), filled as the example site fills it.
     /// </summary>
     public class ChartPage : Page
     {
@@ -136,6 +136,7 @@ namespace Pridetix.GalviDex.Web.Tests
             if (Request["width"] != null) chart.Width = Unit.Parse(Request["width"]);
             if (Request["height"] != null) chart.Height = Unit.Parse(Request["height"]);
             if (Request["codebase"] != null) chart.CodebaseUrl = Request["codebase"];
+            if (Request["border"] != null) chart.Load += (sender, args) => { chart.BorderColor = System.Drawing.Color.Red; chart.BorderWidth = Unit.Pixel(2); };
             if (Request["mdi"] != null) Api.PEnset(chart.m_hPE, nPEnInfotype.PEP_bINTERNALMDISERVER, 1);
             if (Request["polygon"] != null)
             {

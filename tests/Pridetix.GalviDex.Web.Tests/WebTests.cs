@@ -118,6 +118,28 @@ namespace Pridetix.GalviDex.Web.Tests
             Assert.DoesNotContain("USEMAP", Site.Get("Chart.aspx", "image=Emf").Text);
         }
 
+        /// <summary>A handler of the chart's Load event sets its border, which the img tag carries as CSS.</summary>
+        [Theory]
+        [InlineData("Pe3do")]
+        [InlineData("Pepso")]
+        public void LoadHandlerSetsTheBorderStyle(string chart)
+        {
+            string page = Site.Get("Chart.aspx", "border=1&chart=" + chart).Text;
+
+            Assert.Contains("border-color:Red;border-width:2px;", page);
+        }
+
+        [Fact]
+        public void DisposedAsAControlTheChartReleasesItsEngineObject()
+        {
+            Pe3doWeb chart = new Pe3doWeb();
+            int engine = chart.m_hPE;
+
+            ((System.Web.UI.Control)chart).Dispose();
+
+            Assert.Equal(0, Api.PEnget(engine, Props.PEP_nOBJECTTYPE));
+        }
+
         [Fact]
         public void ActiveXWritesTheObjectTagWithCodebaseOnlyWhenSet()
         {
