@@ -538,17 +538,16 @@ namespace Pridetix.GalviDex
 			System.IntPtr wParam = (System.IntPtr) m.WParam;
 			System.IntPtr lParam = (System.IntPtr) m.LParam;
 
-			// LoWord is taken from bits 16–31 of wParam and HiWord from bits 0–15. For WM_COMMAND
-			// this puts the engine's notification code in LoWord. For WM_HSCROLL and WM_VSCROLL it
-			// puts the thumb position in LoWord and the scroll request in HiWord. Example: wParam
-			// 0x0F790000 gives LoWord 3961 and HiWord 0.
-			UInt16 LoWord = (ushort)(wParam.ToInt64() >> 16 & 0xFFFF);
-			UInt16 HiWord = (ushort)(wParam.ToInt64() & 0xFFFF);
+			// For WM_COMMAND the high word of wParam holds the engine's notification code. For
+			// WM_HSCROLL and WM_VSCROLL it holds the thumb position, and the low word the scroll
+			// request. Example: wParam 0x0F790000 gives HiWord 3961 and LoWord 0.
+			UInt16 HiWord = (ushort)(wParam.ToInt64() >> 16 & 0xFFFF);
+			UInt16 LoWord = (ushort)(wParam.ToInt64() & 0xFFFF);
 
 			// Sign-extends the 16-bit value so vertical positions can be negative. 0xFFFE becomes
-			// -2 here, while LoWord stays 65534.
-			int SignedLoWord = (int)LoWord;
-			if (SignedLoWord > 0x7FFF) SignedLoWord = SignedLoWord - 65536;
+			// -2 here, while HiWord stays 65534.
+			int SignedHiWord = (int)HiWord;
+			if (SignedHiWord > 0x7FFF) SignedHiWord = SignedHiWord - 65536;
 
 
 
@@ -663,7 +662,7 @@ namespace Pridetix.GalviDex
 
 				// **********   Scroll parameters changed   ********************
 
-				if( ((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_SCROLLPARAMCHANGE) )
+				if( ((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_SCROLLPARAMCHANGE) )
 				{
 					int oldMin = 0, oldMax = 0, nPos = 0, newMin = 0, newMax = 0;
 
@@ -739,7 +738,7 @@ namespace Pridetix.GalviDex
 
 				// ******  Notify That Custom Grid Numbers Need Entry ******
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_CUSTOMGRID))
+				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMGRID))
 				{
 
 					int iAxis;
@@ -803,7 +802,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That Before Horizontal Scroll is about to happen *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_PREPEHSCROLL))
+				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_PREPEHSCROLL))
 				{
 					System.EventArgs e = new System.EventArgs();
 					if (PePreHScroll != null) PePreHScroll(this, e);
@@ -812,7 +811,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That Before Vertical Scroll is about to happen *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_PREPEVSCROLL))
+				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_PREPEVSCROLL))
 				{
 					System.EventArgs e = new System.EventArgs();
 					if (PePreVScroll != null) PePreVScroll(this, e);
@@ -821,7 +820,7 @@ namespace Pridetix.GalviDex
 
 				// ******  Notify That Popup Menu Needs to Be Constructed  ******
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_CUSTOMMENU))
+				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMMENU))
 				{
 					int rightclickX = Api.PEnget(m_hPE, PEG_nCUSTOMMENUX);
 					int rightclickY = Api.PEnget(m_hPE, PEG_nCUSTOMMENUY);
@@ -834,7 +833,7 @@ namespace Pridetix.GalviDex
 
 				// ******  Notify That Customization Dialog Needs To Be Constructed  ******
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_CUSTOMIZEDLG))
+				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMIZEDLG))
 				{
 					System.EventArgs e = new System.EventArgs();
 					if (PeCustomizeDlg != null) PeCustomizeDlg(this, e);
@@ -843,7 +842,7 @@ namespace Pridetix.GalviDex
 			
 				// ******  Notify That Popup Dlg Needs To Be Constructed  ******
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_POPUPMENU))
+				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_POPUPMENU))
 				{
 					System.EventArgs e = new System.EventArgs();
 					if (PePopupMenu != null) PePopupMenu(this, e);
@@ -852,7 +851,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That X Axis Annotation Was Moved  *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_XAXIS_TEXT_MOVED))
+				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_XAXIS_TEXT_MOVED))
 				{
 					int index = 0;
 					int type = Api.PEnget(m_hPE, PEP_nACTTA_XAXIS_TEXT_MODIFIED);
@@ -864,7 +863,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That Y Axis Annotation Was Moved  *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_YAXIS_TEXT_MOVED))
+				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_YAXIS_TEXT_MOVED))
 				{
 					int index = 1;
 					int type = Api.PEnget(m_hPE, PEP_nACTTA_YAXIS_TEXT_MODIFIED);
@@ -876,7 +875,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That Z Axis Annotation Was Moved  *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_ZAXIS_TEXT_MOVED))
+				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_ZAXIS_TEXT_MOVED))
 				{
 					int index = 2;
 					int type = Api.PEnget(m_hPE, PEP_nACTTA_ZAXIS_TEXT_MODIFIED);
@@ -889,7 +888,7 @@ namespace Pridetix.GalviDex
 
                 // ****** Notify That Tracking Text Needs Filling  *****
 
-                if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_CUSTOMTRACKINGDATATEXT))
+                if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMTRACKINGDATATEXT))
                 {
                     // With no subscriber the engine's text is left untouched. The message is
                     // consumed either way.
@@ -916,7 +915,7 @@ namespace Pridetix.GalviDex
 
                 // ******  Notify That Tracking Text Needs Filling  *****
 
-                if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (LoWord == PEWM_CUSTOMTRACKINGOTHERTEXT))
+                if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMTRACKINGOTHERTEXT))
                 {
                     if (PeCustomTrackingOtherText != null)
                     {
@@ -954,14 +953,14 @@ namespace Pridetix.GalviDex
 				{
 					// SB_ENDSCROLL raises nothing. For other requests Update repaints
 					// synchronously before the event, so handlers see the new image.
-					if (HiWord != SB_ENDSCROLL)
+					if (LoWord != SB_ENDSCROLL)
 					{
 						// The unsigned position is used here, while the vertical branch uses the
 						// sign-extended one.
-						Win32.SetScrollPos((int)this.Handle, SB_HORZ, LoWord, 1);
+						Win32.SetScrollPos((int)this.Handle, SB_HORZ, HiWord, 1);
 						this.Update();
 						Pridetix.GalviDex.EventArg.ScrollEventArgs e;
-						e = new Pridetix.GalviDex.EventArg.ScrollEventArgs((Pridetix.GalviDex.Enums.SBCode)HiWord, LoWord);
+						e = new Pridetix.GalviDex.EventArg.ScrollEventArgs((Pridetix.GalviDex.Enums.SBCode)LoWord, HiWord);
 						if (PeHorzScroll != null) PeHorzScroll(this, e);
 					}
 				}
@@ -979,12 +978,12 @@ namespace Pridetix.GalviDex
 			{
 				if (lParam != System.IntPtr.Zero)
 				{
-					if (HiWord != SB_ENDSCROLL)
+					if (LoWord != SB_ENDSCROLL)
 					{
-						Win32.SetScrollPos((int)this.Handle, SB_VERT, SignedLoWord, 1);
+						Win32.SetScrollPos((int)this.Handle, SB_VERT, SignedHiWord, 1);
 						this.Update();
 						Pridetix.GalviDex.EventArg.ScrollEventArgs e;
-						e = new Pridetix.GalviDex.EventArg.ScrollEventArgs((Pridetix.GalviDex.Enums.SBCode)HiWord, SignedLoWord);
+						e = new Pridetix.GalviDex.EventArg.ScrollEventArgs((Pridetix.GalviDex.Enums.SBCode)LoWord, SignedHiWord);
 						if (PeVertScroll != null) PeVertScroll(this, e);
 					}
 				}
