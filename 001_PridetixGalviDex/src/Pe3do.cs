@@ -535,8 +535,8 @@ namespace Pridetix.GalviDex
 
 
 			int msg = m.Msg;
-			System.IntPtr wParam = (System.IntPtr) m.WParam;
-			System.IntPtr lParam = (System.IntPtr) m.LParam;
+			System.IntPtr wParam = m.WParam;
+			System.IntPtr lParam = m.LParam;
 
 			// For WM_COMMAND the high word of wParam holds the engine's notification code. For
 			// WM_HSCROLL and WM_VSCROLL it holds the thumb position, and the low word the scroll
@@ -662,7 +662,7 @@ namespace Pridetix.GalviDex
 
 				// **********   Scroll parameters changed   ********************
 
-				if( ((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_SCROLLPARAMCHANGE) )
+				if( (lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_SCROLLPARAMCHANGE) )
 				{
 					int oldMin = 0, oldMax = 0, nPos = 0, newMin = 0, newMax = 0;
 
@@ -738,7 +738,7 @@ namespace Pridetix.GalviDex
 
 				// ******  Notify That Custom Grid Numbers Need Entry ******
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMGRID))
+				if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMGRID))
 				{
 
 					int iAxis;
@@ -802,7 +802,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That Before Horizontal Scroll is about to happen *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_PREPEHSCROLL))
+				if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_PREPEHSCROLL))
 				{
 					System.EventArgs e = new System.EventArgs();
 					if (PePreHScroll != null) PePreHScroll(this, e);
@@ -811,7 +811,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That Before Vertical Scroll is about to happen *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_PREPEVSCROLL))
+				if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_PREPEVSCROLL))
 				{
 					System.EventArgs e = new System.EventArgs();
 					if (PePreVScroll != null) PePreVScroll(this, e);
@@ -820,7 +820,7 @@ namespace Pridetix.GalviDex
 
 				// ******  Notify That Popup Menu Needs to Be Constructed  ******
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMMENU))
+				if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMMENU))
 				{
 					int rightclickX = Api.PEnget(m_hPE, PEG_nCUSTOMMENUX);
 					int rightclickY = Api.PEnget(m_hPE, PEG_nCUSTOMMENUY);
@@ -833,7 +833,7 @@ namespace Pridetix.GalviDex
 
 				// ******  Notify That Customization Dialog Needs To Be Constructed  ******
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMIZEDLG))
+				if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMIZEDLG))
 				{
 					System.EventArgs e = new System.EventArgs();
 					if (PeCustomizeDlg != null) PeCustomizeDlg(this, e);
@@ -842,7 +842,7 @@ namespace Pridetix.GalviDex
 			
 				// ******  Notify That Popup Dlg Needs To Be Constructed  ******
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_POPUPMENU))
+				if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_POPUPMENU))
 				{
 					System.EventArgs e = new System.EventArgs();
 					if (PePopupMenu != null) PePopupMenu(this, e);
@@ -851,7 +851,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That X Axis Annotation Was Moved  *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_XAXIS_TEXT_MOVED))
+				if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_XAXIS_TEXT_MOVED))
 				{
 					int index = 0;
 					int type = Api.PEnget(m_hPE, PEP_nACTTA_XAXIS_TEXT_MODIFIED);
@@ -863,7 +863,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That Y Axis Annotation Was Moved  *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_YAXIS_TEXT_MOVED))
+				if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_YAXIS_TEXT_MOVED))
 				{
 					int index = 1;
 					int type = Api.PEnget(m_hPE, PEP_nACTTA_YAXIS_TEXT_MODIFIED);
@@ -875,7 +875,7 @@ namespace Pridetix.GalviDex
 
 				// ****** Notify That Z Axis Annotation Was Moved  *****
 
-				if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_ZAXIS_TEXT_MOVED))
+				if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_ZAXIS_TEXT_MOVED))
 				{
 					int index = 2;
 					int type = Api.PEnget(m_hPE, PEP_nACTTA_ZAXIS_TEXT_MODIFIED);
@@ -888,7 +888,7 @@ namespace Pridetix.GalviDex
 
                 // ****** Notify That Tracking Text Needs Filling  *****
 
-                if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMTRACKINGDATATEXT))
+                if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMTRACKINGDATATEXT))
                 {
                     // With no subscriber the engine's text is left untouched. The message is
                     // consumed either way.
@@ -915,7 +915,7 @@ namespace Pridetix.GalviDex
 
                 // ******  Notify That Tracking Text Needs Filling  *****
 
-                if (((System.IntPtr)lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMTRACKINGOTHERTEXT))
+                if ((lParam == (System.IntPtr)m_hPE) && (HiWord == PEWM_CUSTOMTRACKINGOTHERTEXT))
                 {
                     if (PeCustomTrackingOtherText != null)
                     {
