@@ -1364,10 +1364,12 @@ namespace Pridetix.GalviDex
                 // Strings of 255 or more characters take a 6-byte header, shorter ones a 4-byte
                 // header, plus 2 bytes per character. For example, "ab" and "xyz" give 2 + (4+4) +
                 // (4+6) + 8 = 28 bytes in total.
-                if ((this[i] ?? "").Length >= 255)
-                    n += 6 + ((this[i] ?? "").Length * 2);
+                // A slot that was never written counts as an empty string.
+                int nLength = (this[i] ?? "").Length;
+                if (nLength >= 255)
+                    n += 6 + (nLength * 2);
                 else
-                    n += 4 + ((this[i] ?? "").Length * 2);
+                    n += 4 + (nLength * 2);
             }
 
             // A fixed 8 bytes is added after all string records.
