@@ -109,7 +109,7 @@ namespace Pridetix.GalviDex
 	  /// value is cached on the managed side, so every get reflects the current native state.
 	  /// </summary>
 	  public bool Delaunay3D { get { if (Api.PEnget( Owner.m_hPE, 1772 )!=0) return true; return false; } set { int ptV; if (value) ptV=1; else ptV=0; Api.PEnset( Owner.m_hPE, 1772, ptV ); } }
-	  public bool SmoothSurface { get { if (Api.PEnget( Owner.m_hPE, 1955 )!=0) return true; return false; } set { int ptV; if (value) ptV=1; else ptV=0; Api.PEnset( Owner.m_hPE, 1955, ptV ); } }
+	  public bool SmoothSurface { get { if (Api.PEnget( Owner.m_hPE, 11488 )!=0) return true; return false; } set { int ptV; if (value) ptV=1; else ptV=0; Api.PEnset( Owner.m_hPE, 11488, ptV ); } }
 	  public bool WireFrameContourColored { get { if (Api.PEnget( Owner.m_hPE, 4095 )!=0) return true; return false; } set { int ptV; if (value) ptV=1; else ptV=0; Api.PEnset( Owner.m_hPE, 4095, ptV ); } }
 	  public bool WireFrameIsoSubsetPoint { get { if (Api.PEnget( Owner.m_hPE, 4096 )!=0) return true; return false; } set { int ptV; if (value) ptV=1; else ptV=0; Api.PEnset( Owner.m_hPE, 4096, ptV ); } }
 	  public bool WireFrameIsoLineBorders { get { if (Api.PEnget( Owner.m_hPE, 4097 )!=0) return true; return false; } set { int ptV; if (value) ptV=1; else ptV=0; Api.PEnset( Owner.m_hPE, 4097, ptV ); } }
@@ -179,10 +179,6 @@ namespace Pridetix.GalviDex
 	  public float DxZoom { get { Api.PEvgetW( Owner.m_hPE, 1926, ref fTmp ); return fTmp; } set { Api.PEvsetW( Owner.m_hPE, 1926, value, 1 ); } }
 	  public float DxZoomMin { get { Api.PEvgetW( Owner.m_hPE, 1791, ref fTmp ); return fTmp; } set { Api.PEvsetW( Owner.m_hPE, 1791, value, 1 ); } }
 	  public float DxZoomMax { get { Api.PEvgetW( Owner.m_hPE, 1792, ref fTmp ); return fTmp; } set { Api.PEvsetW( Owner.m_hPE, 1792, value, 1 ); } }  
-	  /// <summary>
-	  /// This uses setting id 1955, the same id that SmoothSurface reads and writes as an int in
-	  /// this class, so writing one property affects what the other reads.
-	  /// </summary>
 	  public float DxNearFOV { get { Api.PEvgetW( Owner.m_hPE, 1955, ref fTmp ); return fTmp; } set { Api.PEvsetW( Owner.m_hPE, 1955, value, 1 ); } }
 	  public float DxFarFOV { get { Api.PEvgetW( Owner.m_hPE, 1956, ref fTmp ); return fTmp; } set { Api.PEvsetW( Owner.m_hPE, 1956, value, 1 ); } }
 	  public float DxViewportX { get { Api.PEvgetW( Owner.m_hPE, 1929, ref fTmp ); return fTmp; } set { Api.PEvsetW( Owner.m_hPE, 1929, value, 1 ); } }

@@ -19,7 +19,7 @@ namespace Pridetix.GalviDex
         public const int PEP_naJAGGEDPOINTSPOINTCOLORS = 1797;
         public const int PEP_bGRIDBRIGHTEN3D = 4101;
         public const int PEP_nALLOWLARGERLEGENDWIDTH = 1782;
-        public const int PEP_bSMOOTH3DSURFACE = 1955;
+        public const int PEP_bSMOOTH3DSURFACE = 11488;
         public const int PEP_bDELAUNAY3D = 1772;
         public const int PEP_bCIRCULARBUFFERS = 1758;
         public const int PEP_bJAGGEDDATA = 1751;

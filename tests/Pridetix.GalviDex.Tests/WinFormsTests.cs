@@ -128,6 +128,20 @@ namespace Pridetix.GalviDex.Tests
         }
 
         [Fact]
+        public void SmoothSurfaceAndNearFieldOfViewAreSeparateSettings()
+        {
+            using (Form form = new Form())
+            {
+                Pe3do surface = OnForm<Pe3do>(form);
+                surface.PePlot.Option.DxNearFOV = 0.5f;
+                surface.PePlot.Option.SmoothSurface = true;
+
+                Assert.Equal(0.5f, surface.PePlot.Option.DxNearFOV);
+                Assert.True(surface.PePlot.Option.SmoothSurface);
+            }
+        }
+
+        [Fact]
         public void ArraysAndCellsReadBack()
         {
             using (Form form = new Form())
