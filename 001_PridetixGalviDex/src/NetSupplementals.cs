@@ -373,7 +373,7 @@ namespace Pridetix.GalviDex
 
                     for (int j=0; j<nSubsetCount; j++) 
 					{ 
-						if (record.GetFieldType(j).ToString() == "System.DateTime") 
+						if (record.GetFieldType(j).ToString() == "System.DateTime" && !record.IsDBNull(j)) 
 						{ 
 							System.DateTime dt = record.GetDateTime(j); 
 							// Dates are stored as OLE Automation day numbers, then cast to float.
@@ -384,7 +384,7 @@ namespace Pridetix.GalviDex
 						} 
 						else 
 						{ 
-							e = System.Convert.ToSingle(record.GetValue(j));  
+							e = System.Convert.ToSingle(record.IsDBNull(j) ? 0 : record.GetValue(j));  
 						} 
 						this[startingSubsetIndex+j,startingPointIndex+nPointCurrIndex]=e; 
 					} 
@@ -421,7 +421,7 @@ namespace Pridetix.GalviDex
 						} 
 						else 
 						{ 
-							g = System.Convert.ToSingle(dataRowView.Row.ItemArray[j]);   
+							g = System.Convert.ToSingle(dataRowView.Row.IsNull(j) ? 0 : dataRowView.Row.ItemArray[j]);   
 						} 
 						this[j+startingSubsetIndex,i+startingPointIndex]=g; 
 					} 

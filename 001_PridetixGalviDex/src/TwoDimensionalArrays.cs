@@ -422,13 +422,13 @@ namespace Pridetix.GalviDex
 
                     for (int i = 0; i < fieldcount; i++)
                     {
-                        if (ddr.GetFieldType(i).ToString() == "System.DateTime")
+                        if (ddr.GetFieldType(i).ToString() == "System.DateTime" && !ddr.IsDBNull(i))
                         {
                             DateTime dt = ddr.GetDateTime(i);
                             value = dt.ToOADate();
                         }
                         else
-                            value = Convert.ToDouble(ddr.GetValue(i));
+                            value = Convert.ToDouble(ddr.IsDBNull(i) ? 0 : ddr.GetValue(i));
 
                         this[startingSubsetIndex + i, startingPointIndex + pointIndex] = value;
                     }
@@ -470,7 +470,7 @@ namespace Pridetix.GalviDex
                             value = ((DateTime)drv.Row.ItemArray[i]).ToOADate();
                         }
                         else
-                            value = Convert.ToDouble(drv.Row.ItemArray[i]);
+                            value = Convert.ToDouble(drv.Row.IsNull(i) ? 0 : drv.Row.ItemArray[i]);
 
                         this[i + startingSubsetIndex, pointIndex + startingPointIndex] = value;
                     }

@@ -133,7 +133,7 @@ namespace Pridetix.GalviDex
                     for (int subset = 0; subset < nFields; subset++)
                     {
                         // Each field is read as a packed ARGB integer, with no channel swap.
-                        dataValue = Color.FromArgb(Convert.ToInt32(tmp.GetValue(subset)));
+                        dataValue = Color.FromArgb(Convert.ToInt32(tmp.IsDBNull(subset) ? 0 : tmp.GetValue(subset)));
                         this[startingSubsetIndex + subset, startingPointIndex + Point] = dataValue;
                     }
                     Point++;
@@ -164,7 +164,7 @@ namespace Pridetix.GalviDex
                 {
                     for (int subset = 0; subset < nColumns; subset++)
                     {
-                        dataValue = Color.FromArgb(Convert.ToInt32(tmp.Row.ItemArray[subset]));
+                        dataValue = Color.FromArgb(Convert.ToInt32(tmp.Row.IsNull(subset) ? 0 : tmp.Row.ItemArray[subset]));
                         this[subset + startingSubsetIndex, Point + startingPointIndex] = dataValue;
                     }
                     // The enumerator is advanced only between rows, because the first row was
@@ -328,7 +328,7 @@ namespace Pridetix.GalviDex
                     // is kept.
                     for (int Subset = 0; Subset < numFields; Subset++)
                     {
-                        dataValue = Convert.ToInt32(tmp.GetValue(Subset));
+                        dataValue = Convert.ToInt32(tmp.IsDBNull(Subset) ? 0 : tmp.GetValue(Subset));
                         this[Point] = dataValue;
                     }
                     Point++;
@@ -346,7 +346,7 @@ namespace Pridetix.GalviDex
                 {
                     // Only the first column of each row is used; numSubsetsColumns is computed but
                     // not read.
-                    dataValue = Convert.ToInt32(tmp.Row.ItemArray[0]);
+                    dataValue = Convert.ToInt32(tmp.Row.IsNull(0) ? 0 : tmp.Row.ItemArray[0]);
                     this[Point] = dataValue;
                     if (Point < numPointsRows - 1)
                     {
@@ -482,7 +482,7 @@ namespace Pridetix.GalviDex
                     // is kept.
                     for (int Subset = 0; Subset < numFields; Subset++)
                     {
-                        dataValue = Convert.ToDouble(tmp.GetValue(Subset));
+                        dataValue = Convert.ToDouble(tmp.IsDBNull(Subset) ? 0 : tmp.GetValue(Subset));
                         this[Point] = dataValue;
                     }
                     Point++;
@@ -498,7 +498,7 @@ namespace Pridetix.GalviDex
                 int numSubsetsColumns = tmp.Row.ItemArray.GetLength(0);
                 for (int Point = 0; Point < numPointsRows; Point++)
                 {
-                    dataValue = Convert.ToDouble(tmp.Row.ItemArray[0]);
+                    dataValue = Convert.ToDouble(tmp.Row.IsNull(0) ? 0 : tmp.Row.ItemArray[0]);
                     this[Point] = dataValue;
                     if (Point < numPointsRows - 1)
                     {
@@ -728,13 +728,13 @@ namespace Pridetix.GalviDex
                     {
                         // DateTime fields are stored as OLE Automation dates, so a date becomes a
                         // double day count.
-                        if (tmp.GetFieldType(subset).ToString() == "System.DateTime")
+                        if (tmp.GetFieldType(subset).ToString() == "System.DateTime" && !tmp.IsDBNull(subset))
                         {
                             dataValue = tmp.GetDateTime(subset).ToOADate();
                         }
                         else
                         {
-                            dataValue = Convert.ToDouble(tmp.GetValue(subset));
+                            dataValue = Convert.ToDouble(tmp.IsDBNull(subset) ? 0 : tmp.GetValue(subset));
                         }
                         this[startingSubsetIndex + subset, startingPointIndex + Point] = dataValue;
                     }
@@ -769,7 +769,7 @@ namespace Pridetix.GalviDex
                         }
                         else
                         {
-                            dataValue = Convert.ToDouble(tmp.Row.ItemArray[subset]);
+                            dataValue = Convert.ToDouble(tmp.Row.IsNull(subset) ? 0 : tmp.Row.ItemArray[subset]);
                         }
                         this[subset + startingSubsetIndex, Point + startingPointIndex] = dataValue;
                     }

@@ -724,10 +724,10 @@ namespace Pridetix.GalviDex
                     {
                         // DateTime fields are stored as OLE Automation date numbers, so date
                         // columns can be plotted as numeric values.
-                        if (r.GetFieldType(m).ToString() == "System.DateTime")
+                        if (r.GetFieldType(m).ToString() == "System.DateTime" && !r.IsDBNull(m))
                             Value = (float)r.GetDateTime(m).ToOADate();
                         else
-                            Value = Convert.ToSingle(r.GetValue(m));
+                            Value = Convert.ToSingle(r.IsDBNull(m) ? 0 : r.GetValue(m));
 
                         // Each record fills one point column, at startingPointIndex plus the
                         // number of records already read.
@@ -782,7 +782,7 @@ namespace Pridetix.GalviDex
                             Value = (float)Convert.ToSingle(dv.ToOADate());
                         }
                         else
-                            Value = Convert.ToSingle(r.Row.ItemArray[m]);
+                            Value = Convert.ToSingle(r.Row.IsNull(m) ? 0 : r.Row.ItemArray[m]);
 
                         this[m + startingSubsetIndex, n + startingPointIndex] = Value;
                     }
@@ -955,10 +955,10 @@ namespace Pridetix.GalviDex
 
                     for (m = 0; m < nMax; m++)
                     {
-                        if (r.GetFieldType(m).ToString() == "System.DateTime")
+                        if (r.GetFieldType(m).ToString() == "System.DateTime" && !r.IsDBNull(m))
                             Value = (float)r.GetDateTime(m).ToOADate();
                         else
-                            Value = Convert.ToSingle(r.GetValue(m));
+                            Value = Convert.ToSingle(r.IsDBNull(m) ? 0 : r.GetValue(m));
 
                         this[startingSubsetIndex + m, startingPointIndex + nPoints] = Value;
                     }
@@ -1000,7 +1000,7 @@ namespace Pridetix.GalviDex
                             Value = (float)Convert.ToSingle(dv.ToOADate());
                         }
                         else
-                            Value = Convert.ToSingle(r.Row.ItemArray[m]);
+                            Value = Convert.ToSingle(r.Row.IsNull(m) ? 0 : r.Row.ItemArray[m]);
 
                         this[m + startingSubsetIndex, n + startingPointIndex] = Value;
                     }
@@ -1207,10 +1207,10 @@ namespace Pridetix.GalviDex
 
                     for (m = 0; m < nMax; m++)
                     {
-                        if (r.GetFieldType(m).ToString() == "System.DateTime")
+                        if (r.GetFieldType(m).ToString() == "System.DateTime" && !r.IsDBNull(m))
                             Value = (double)r.GetDateTime(m).ToOADate();
                         else
-                            Value = Convert.ToDouble(r.GetValue(m));
+                            Value = Convert.ToDouble(r.IsDBNull(m) ? 0 : r.GetValue(m));
 
                         this[startingSubsetIndex + m, startingPointIndex + nPoints] = Value;
                     }
@@ -1252,7 +1252,7 @@ namespace Pridetix.GalviDex
                             Value = (double)dv.ToOADate();
                         }
                         else
-                            Value = Convert.ToDouble(r.Row.ItemArray[m]);
+                            Value = Convert.ToDouble(r.Row.IsNull(m) ? 0 : r.Row.ItemArray[m]);
 
                         this[m + startingSubsetIndex, n + startingPointIndex] = Value;
                     }

@@ -274,12 +274,12 @@ namespace Pridetix.GalviDex
                         {
                             if (UsingYDataii)
                             {
-                                dValuei = Convert.ToDouble(record.GetValue(nField2));
+                                dValuei = Convert.ToDouble(record.IsDBNull(nField2) ? NullDataValue : record.GetValue(nField2));
                                 Yii[nField2 - 1, nPoint] = dValuei;
                             }
                             else
                             {
-                                dValue = Convert.ToSingle(record.GetValue(nField2));
+                                dValue = Convert.ToSingle(record.IsDBNull(nField2) ? NullDataValue : record.GetValue(nField2));
                                 Y[nField2 - 1, nPoint] = dValue;
                             }
                         }
@@ -362,12 +362,12 @@ namespace Pridetix.GalviDex
                     {
                         if (UsingYDataii)
                         {
-                            dValuei = Convert.ToDouble(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                            dValuei = Convert.ToDouble(dataRowView.Row.IsNull(nColumn2) ? NullDataValue : dataRowView.Row.ItemArray.GetValue(nColumn2));
                             Yii[nColumn2 - 1, nRow2] = dValuei;
                         }
                         else
                         {
-                            dValue = Convert.ToSingle(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                            dValue = Convert.ToSingle(dataRowView.Row.IsNull(nColumn2) ? NullDataValue : dataRowView.Row.ItemArray.GetValue(nColumn2));
                             Y[nColumn2 - 1, nRow2] = dValue;
                         }
                     }
@@ -454,12 +454,12 @@ namespace Pridetix.GalviDex
                     {
                         if (UsingYDataii)
                         {
-                            dValuei = Convert.ToDouble(record.GetValue(nField2));
+                            dValuei = Convert.ToDouble(record.IsDBNull(nField2) ? NullDataValue : record.GetValue(nField2));
                             Yii[nField2, nPoint] = dValuei;
                         }
                         else
                         {
-                            dValue = Convert.ToSingle(record.GetValue(nField2));
+                            dValue = Convert.ToSingle(record.IsDBNull(nField2) ? NullDataValue : record.GetValue(nField2));
                             Y[nField2, nPoint] = dValue;
                         }
                     }
@@ -533,12 +533,12 @@ namespace Pridetix.GalviDex
                     {
                         if (UsingYDataii)
                         {
-                            dValuei = Convert.ToDouble(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                            dValuei = Convert.ToDouble(dataRowView.Row.IsNull(nColumn2) ? NullDataValue : dataRowView.Row.ItemArray.GetValue(nColumn2));
                             Yii[nColumn2, nRow2] = dValuei;
                         }
                         else
                         {
-                            dValue = Convert.ToSingle(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                            dValue = Convert.ToSingle(dataRowView.Row.IsNull(nColumn2) ? NullDataValue : dataRowView.Row.ItemArray.GetValue(nColumn2));
                             Y[nColumn2, nRow2] = dValue;
                         }
                     }

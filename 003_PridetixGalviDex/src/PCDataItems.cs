@@ -144,9 +144,9 @@ namespace Pridetix.GalviDex
                         // Process the point X-Data second
                         else
                         {
-                            // Columns after the label are converted to float; a DBNull or
-                            // non-numeric value throws here.
-                            dTmp = Convert.ToSingle(drowView.GetValue(i));
+                            // Columns after the label are converted to float; a DBNull is stored
+                            // as 0, and a non-numeric value throws here.
+                            dTmp = Convert.ToSingle(drowView.IsDBNull(i) ? 0 : drowView.GetValue(i));
                             // Column i is stored as subset i minus 1, because column 0 holds the
                             // label.
                             X[i - 1, Pointscntr] = dTmp;
@@ -227,7 +227,7 @@ namespace Pridetix.GalviDex
                     for (int x = 1; x < colCount; x++)
                     {
                         // Data starts at column 1 and column x goes to subset x minus 1.
-                        dTmp = Convert.ToSingle(drowView.Row.ItemArray[x]);
+                        dTmp = Convert.ToSingle(drowView.Row.IsNull(x) ? 0 : drowView.Row.ItemArray[x]);
                         X[x - 1, i] = dTmp;
                     }
 

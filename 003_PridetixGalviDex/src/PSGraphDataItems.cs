@@ -115,8 +115,8 @@ namespace Pridetix.GalviDex
 
                 // Define our variables
                 float dTmpS = 0.0f;
-                // Values go through Convert, so a DBNull or non-numeric cell throws after the
-                // arrays have been cleared.
+                // A DBNull cell is stored as its axis's null data value. Other values go through
+                // Convert, so a non-numeric cell throws after the arrays have been cleared.
                 double dTmpD = 0.0;
                 Boolean FirstTime = true;
                 int Pointscntr = 0;
@@ -172,12 +172,12 @@ namespace Pridetix.GalviDex
                             // Columns below m_nSubsets are X for subset i.
                             if (UsingXDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.GetValue(i));
+                                dTmpD = Convert.ToDouble(drowView.IsDBNull(i) ? NullDataValueX : drowView.GetValue(i));
                                 Xii[i, Pointscntr] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.GetValue(i));
+                                dTmpS = Convert.ToSingle(drowView.IsDBNull(i) ? NullDataValueX : drowView.GetValue(i));
                                 X[i, Pointscntr] = dTmpS;
                             }
                         }
@@ -188,12 +188,12 @@ namespace Pridetix.GalviDex
                             // m_nSubsets.
                             if (UsingYDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.GetValue(i));
+                                dTmpD = Convert.ToDouble(drowView.IsDBNull(i) ? NullDataValue : drowView.GetValue(i));
                                 Yii[i - Owner.m_nSubsets, Pointscntr] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.GetValue(i));
+                                dTmpS = Convert.ToSingle(drowView.IsDBNull(i) ? NullDataValue : drowView.GetValue(i));
                                 Y[i - Owner.m_nSubsets, Pointscntr] = dTmpS;
                             }
                         }
@@ -284,12 +284,12 @@ namespace Pridetix.GalviDex
                             // Column x below m_nSubsets is X for subset x at point i.
                             if (UsingXDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.Row.ItemArray[x]);
+                                dTmpD = Convert.ToDouble(drowView.Row.IsNull(x) ? NullDataValueX : drowView.Row.ItemArray[x]);
                                 Xii[x, i] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.Row.ItemArray[x]);
+                                dTmpS = Convert.ToSingle(drowView.Row.IsNull(x) ? NullDataValueX : drowView.Row.ItemArray[x]);
                                 X[x, i] = dTmpS;
                             }
                         }
@@ -300,12 +300,12 @@ namespace Pridetix.GalviDex
                             // m_nSubsets.
                             if (UsingYDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.Row.ItemArray[x]);
+                                dTmpD = Convert.ToDouble(drowView.Row.IsNull(x) ? NullDataValue : drowView.Row.ItemArray[x]);
                                 Yii[x - Owner.m_nSubsets, i] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.Row.ItemArray[x]);
+                                dTmpS = Convert.ToSingle(drowView.Row.IsNull(x) ? NullDataValue : drowView.Row.ItemArray[x]);
                                 Y[x - Owner.m_nSubsets, i] = dTmpS;
                             }
                         }

@@ -338,14 +338,15 @@ namespace Pridetix.GalviDex
                         {
                             if (UsingXDataii)
                             {
-                                // Convert throws on DBNull or on text that is not numeric, which
-                                // ends the bind partway with earlier rows already stored.
-                                dValuei = Convert.ToDouble(record.GetValue(nField2));
+                                // DBNull is stored as the axis's null data value. Convert throws on
+                                // text that is not numeric, which ends the bind partway with
+                                // earlier rows already stored.
+                                dValuei = Convert.ToDouble(record.IsDBNull(nField2) ? NullDataValueX : record.GetValue(nField2));
                                 Xii[nField2, nPoint] = dValuei;
                             }
                             else
                             {
-                                dValue = Convert.ToSingle(record.GetValue(nField2));
+                                dValue = Convert.ToSingle(record.IsDBNull(nField2) ? NullDataValueX : record.GetValue(nField2));
                                 X[nField2, nPoint] = dValue;
                             }
                         }
@@ -353,12 +354,12 @@ namespace Pridetix.GalviDex
                         {
                             if (UsingYDataii)
                             {
-                                dValuei = Convert.ToDouble(record.GetValue(nField2));
+                                dValuei = Convert.ToDouble(record.IsDBNull(nField2) ? NullDataValue : record.GetValue(nField2));
                                 Yii[nField2 - Owner.m_nSubsets, nPoint] = dValuei;
                             }
                             else
                             {
-                                dValue = Convert.ToSingle(record.GetValue(nField2));
+                                dValue = Convert.ToSingle(record.IsDBNull(nField2) ? NullDataValue : record.GetValue(nField2));
                                 Y[nField2 - Owner.m_nSubsets, nPoint] = dValue;
                             }
                         }
@@ -447,12 +448,12 @@ namespace Pridetix.GalviDex
                         {
                             if (UsingXDataii)
                             {
-                                dValuei = Convert.ToDouble(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                                dValuei = Convert.ToDouble(dataRowView.Row.IsNull(nColumn2) ? NullDataValueX : dataRowView.Row.ItemArray.GetValue(nColumn2));
                                 Xii[nColumn2, nRow2] = dValuei;
                             }
                             else
                             {
-                                dValue = Convert.ToSingle(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                                dValue = Convert.ToSingle(dataRowView.Row.IsNull(nColumn2) ? NullDataValueX : dataRowView.Row.ItemArray.GetValue(nColumn2));
                                 X[nColumn2, nRow2] = dValue;
                             }
                         }
@@ -460,12 +461,12 @@ namespace Pridetix.GalviDex
                         {
                             if (UsingYDataii)
                             {
-                                dValuei = Convert.ToDouble(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                                dValuei = Convert.ToDouble(dataRowView.Row.IsNull(nColumn2) ? NullDataValue : dataRowView.Row.ItemArray.GetValue(nColumn2));
                                 Yii[nColumn2 - Owner.m_nSubsets, nRow2] = dValuei;
                             }
                             else
                             {
-                                dValue = Convert.ToSingle(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                                dValue = Convert.ToSingle(dataRowView.Row.IsNull(nColumn2) ? NullDataValue : dataRowView.Row.ItemArray.GetValue(nColumn2));
                                 Y[nColumn2 - Owner.m_nSubsets, nRow2] = dValue;
                             }
                         }
@@ -554,12 +555,12 @@ namespace Pridetix.GalviDex
                     {
                         if (UsingYDataii)
                         {
-                            dValuei = Convert.ToDouble(record.GetValue(nField2));
+                            dValuei = Convert.ToDouble(record.IsDBNull(nField2) ? NullDataValue : record.GetValue(nField2));
                             Yii[nField2, nPoint] = dValuei;
                         }
                         else
                         {
-                            dValue = Convert.ToSingle(record.GetValue(nField2));
+                            dValue = Convert.ToSingle(record.IsDBNull(nField2) ? NullDataValue : record.GetValue(nField2));
                             Y[nField2, nPoint] = dValue;
                         }
                     }
@@ -636,12 +637,12 @@ namespace Pridetix.GalviDex
                     {
                         if (UsingYDataii)
                         {
-                            dValuei = Convert.ToDouble(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                            dValuei = Convert.ToDouble(dataRowView.Row.IsNull(nColumn2) ? NullDataValue : dataRowView.Row.ItemArray.GetValue(nColumn2));
                             Yii[nColumn2, nRow2] = dValuei;
                         }
                         else
                         {
-                            dValue = Convert.ToSingle(dataRowView.Row.ItemArray.GetValue(nColumn2));
+                            dValue = Convert.ToSingle(dataRowView.Row.IsNull(nColumn2) ? NullDataValue : dataRowView.Row.ItemArray.GetValue(nColumn2));
                             Y[nColumn2, nRow2] = dValue;
                         }
                     }

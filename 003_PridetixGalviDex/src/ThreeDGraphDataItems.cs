@@ -414,8 +414,9 @@ namespace Pridetix.GalviDex
 
                 // Define our variables
                 double dTmpD = 0.0;
-                // Cell values go through Convert, so a DBNull or non-numeric column throws partway
-                // through a load, after the arrays have been cleared.
+                // A DBNull cell is stored as its axis's null data value. Other cell values go through
+                // Convert, so a non-numeric column throws partway through a load, after the arrays
+                // have been cleared.
                 float dTmpS = 0.0f;
                 Boolean FirstTime = true;
                 int Pointscntr = 0;
@@ -481,12 +482,12 @@ namespace Pridetix.GalviDex
                             // point.
                             if (UsingXDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.GetValue(i));
+                                dTmpD = Convert.ToDouble(drowView.IsDBNull(i) ? NullDataValueX : drowView.GetValue(i));
                                 Xii[i, Pointscntr] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.GetValue(i));
+                                dTmpS = Convert.ToSingle(drowView.IsDBNull(i) ? NullDataValueX : drowView.GetValue(i));
                                 X[i, Pointscntr] = dTmpS;
                             }
                         }
@@ -497,12 +498,12 @@ namespace Pridetix.GalviDex
                             // subset index, so with 2 subsets column 3 goes to subset 1.
                             if (UsingYDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.GetValue(i));
+                                dTmpD = Convert.ToDouble(drowView.IsDBNull(i) ? NullDataValue : drowView.GetValue(i));
                                 Yii[i - Owner.m_nSubsets, Pointscntr] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.GetValue(i));
+                                dTmpS = Convert.ToSingle(drowView.IsDBNull(i) ? NullDataValue : drowView.GetValue(i));
                                 Y[i - Owner.m_nSubsets, Pointscntr] = dTmpS;
                             }
                         }
@@ -513,12 +514,12 @@ namespace Pridetix.GalviDex
                             // gives the subset index, so with 2 subsets column 5 goes to subset 1.
                             if (UsingZDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.GetValue(i));
+                                dTmpD = Convert.ToDouble(drowView.IsDBNull(i) ? NullDataValueZ : drowView.GetValue(i));
                                 Zii[i - Owner.m_nSubsets * 2, Pointscntr] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.GetValue(i));
+                                dTmpS = Convert.ToSingle(drowView.IsDBNull(i) ? NullDataValueZ : drowView.GetValue(i));
                                 Z[i - Owner.m_nSubsets * 2, Pointscntr] = dTmpS;
                             }
                         }
@@ -621,12 +622,12 @@ namespace Pridetix.GalviDex
                             // Column x below m_nSubsets is the X value of subset x at point i.
                             if (UsingXDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.Row.ItemArray[x]);
+                                dTmpD = Convert.ToDouble(drowView.Row.IsNull(x) ? NullDataValueX : drowView.Row.ItemArray[x]);
                                 Xii[x, i] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.Row.ItemArray[x]);
+                                dTmpS = Convert.ToSingle(drowView.Row.IsNull(x) ? NullDataValueX : drowView.Row.ItemArray[x]);
                                 X[x, i] = dTmpS;
                             }
                         }
@@ -636,12 +637,12 @@ namespace Pridetix.GalviDex
                             // Y columns map to the subset index x minus m_nSubsets.
                             if (UsingYDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.Row.ItemArray[x]);
+                                dTmpD = Convert.ToDouble(drowView.Row.IsNull(x) ? NullDataValue : drowView.Row.ItemArray[x]);
                                 Yii[x - Owner.m_nSubsets, i] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.Row.ItemArray[x]);
+                                dTmpS = Convert.ToSingle(drowView.Row.IsNull(x) ? NullDataValue : drowView.Row.ItemArray[x]);
                                 Y[x - Owner.m_nSubsets, i] = dTmpS;
                             }
                         }
@@ -651,12 +652,12 @@ namespace Pridetix.GalviDex
                             // Z columns map to the subset index x minus twice m_nSubsets.
                             if (UsingZDataii)
                             {
-                                dTmpD = Convert.ToDouble(drowView.Row.ItemArray[x]);
+                                dTmpD = Convert.ToDouble(drowView.Row.IsNull(x) ? NullDataValueZ : drowView.Row.ItemArray[x]);
                                 Zii[x - Owner.m_nSubsets * 2, i] = dTmpD;
                             }
                             else
                             {
-                                dTmpS = Convert.ToSingle(drowView.Row.ItemArray[x]);
+                                dTmpS = Convert.ToSingle(drowView.Row.IsNull(x) ? NullDataValueZ : drowView.Row.ItemArray[x]);
                                 Z[x - Owner.m_nSubsets * 2, i] = dTmpS;
                             }
                         }

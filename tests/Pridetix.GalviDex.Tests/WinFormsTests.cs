@@ -219,6 +219,38 @@ namespace Pridetix.GalviDex.Tests
         }
 
         [Fact]
+        public void BoundNullFieldsTakeTheNullDataValueOrZero()
+        {
+            using (Form form = new Form())
+            {
+                Pepso polar = OnForm<Pepso>(form);
+                polar.PeData.NullDataValueX = -1;
+                polar.PeData.NullDataValue = -2;
+                polar.PeData.BindXandYData((System.Collections.IEnumerable)Rows(
+                    new object[] { 45.0, 3.0 }, new object[] { DBNull.Value, DBNull.Value }));
+                Assert.Equal(-1f, polar.PeData.X[0, 1]);
+                Assert.Equal(-2f, polar.PeData.Y[0, 1]);
+
+                Pe3do surface = OnForm<Pe3do>(form);
+                surface.PeData.NullDataValueZ = -3;
+                surface.PeData.BindXYandZData((System.Collections.IEnumerable)Rows(
+                    new object[] { 1.0, 10.0, 100.0 }, new object[] { 2.0, 20.0, DBNull.Value }));
+                Assert.Equal(-3f, surface.PeData.Z[0, 1]);
+
+                // The arrays hold no null data value, so a null field, a date one too, is 0.
+                surface.PeData.Y.BindData((System.Collections.IEnumerable)Rows(
+                    new object[] { DateTime.Today }, new object[] { DBNull.Value }), 0, 0);
+                Assert.Equal(0f, surface.PeData.Y[0, 1]);
+                Assert.Equal((float)DateTime.Today.ToOADate(), surface.PeData.Y[0, 0]);
+
+                Pepco pie = OnForm<Pepco>(form);
+                pie.PeData.BindPointLabelPlusXData((System.Collections.IEnumerable)Rows(
+                    new object[] { "North", 5.0 }, new object[] { "South", DBNull.Value }));
+                Assert.Equal(0f, pie.PeData.X[0, 1]);
+            }
+        }
+
+        [Fact]
         public void AnnotationsReachTheChart()
         {
             using (Form form = new Form())

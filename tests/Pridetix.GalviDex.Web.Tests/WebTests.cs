@@ -141,6 +141,25 @@ namespace Pridetix.GalviDex.Web.Tests
         }
 
         [Fact]
+        public void BoundNullFieldsAreStoredAsZero()
+        {
+            Pe3doWeb chart = new Pe3doWeb();
+            chart.PeData.Subsets = 2;
+            chart.PeData.Points = 2;
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add("y", typeof(double));
+            table.Columns.Add("day", typeof(DateTime));
+            table.Rows.Add(4.0, DateTime.Today);
+            table.Rows.Add(DBNull.Value, DBNull.Value);
+
+            chart.PeData.Y.BindData((System.Collections.IEnumerable)table.CreateDataReader(), 0, 0);
+
+            Assert.Equal(4f, chart.PeData.Y[0, 0]);
+            Assert.Equal(0f, chart.PeData.Y[0, 1]);
+            Assert.Equal(0f, chart.PeData.Y[1, 1]);
+        }
+
+        [Fact]
         public void ActiveXWritesTheObjectTagWithCodebaseOnlyWhenSet()
         {
             string plain = Site.Get("Chart.aspx", "rendering=ActiveX&width=250").Text;
