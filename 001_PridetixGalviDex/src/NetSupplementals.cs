@@ -373,7 +373,8 @@ namespace Pridetix.GalviDex
 
                     for (int j=0; j<nSubsetCount; j++) 
 					{ 
-						if (record.GetFieldType(j).ToString() == "System.DateTime" && !record.IsDBNull(j)) 
+						if (record.IsDBNull(j)) e = 0;
+						else if (record.GetFieldType(j).ToString() == "System.DateTime") 
 						{ 
 							System.DateTime dt = record.GetDateTime(j); 
 							// Dates are stored as OLE Automation day numbers, then cast to float.
@@ -384,7 +385,7 @@ namespace Pridetix.GalviDex
 						} 
 						else 
 						{ 
-							e = System.Convert.ToSingle(record.IsDBNull(j) ? 0 : record.GetValue(j));  
+							e = System.Convert.ToSingle(record.GetValue(j));  
 						} 
 						this[startingSubsetIndex+j,startingPointIndex+nPointCurrIndex]=e; 
 					} 

@@ -422,13 +422,14 @@ namespace Pridetix.GalviDex
 
                     for (int i = 0; i < fieldcount; i++)
                     {
-                        if (ddr.GetFieldType(i).ToString() == "System.DateTime" && !ddr.IsDBNull(i))
+                        if (ddr.IsDBNull(i)) value = 0;
+                        else if (ddr.GetFieldType(i).ToString() == "System.DateTime")
                         {
                             DateTime dt = ddr.GetDateTime(i);
                             value = dt.ToOADate();
                         }
                         else
-                            value = Convert.ToDouble(ddr.IsDBNull(i) ? 0 : ddr.GetValue(i));
+                            value = Convert.ToDouble(ddr.GetValue(i));
 
                         this[startingSubsetIndex + i, startingPointIndex + pointIndex] = value;
                     }

@@ -728,13 +728,17 @@ namespace Pridetix.GalviDex
                     {
                         // DateTime fields are stored as OLE Automation dates, so a date becomes a
                         // double day count.
-                        if (tmp.GetFieldType(subset).ToString() == "System.DateTime" && !tmp.IsDBNull(subset))
+                        if (tmp.IsDBNull(subset))
+                        {
+                            dataValue = 0;
+                        }
+                        else if (tmp.GetFieldType(subset).ToString() == "System.DateTime")
                         {
                             dataValue = tmp.GetDateTime(subset).ToOADate();
                         }
                         else
                         {
-                            dataValue = Convert.ToDouble(tmp.IsDBNull(subset) ? 0 : tmp.GetValue(subset));
+                            dataValue = Convert.ToDouble(tmp.GetValue(subset));
                         }
                         this[startingSubsetIndex + subset, startingPointIndex + Point] = dataValue;
                     }

@@ -724,10 +724,11 @@ namespace Pridetix.GalviDex
                     {
                         // DateTime fields are stored as OLE Automation date numbers, so date
                         // columns can be plotted as numeric values.
-                        if (r.GetFieldType(m).ToString() == "System.DateTime" && !r.IsDBNull(m))
+                        if (r.IsDBNull(m)) Value = 0;
+                        else if (r.GetFieldType(m).ToString() == "System.DateTime")
                             Value = (float)r.GetDateTime(m).ToOADate();
                         else
-                            Value = Convert.ToSingle(r.IsDBNull(m) ? 0 : r.GetValue(m));
+                            Value = Convert.ToSingle(r.GetValue(m));
 
                         // Each record fills one point column, at startingPointIndex plus the
                         // number of records already read.
@@ -955,10 +956,11 @@ namespace Pridetix.GalviDex
 
                     for (m = 0; m < nMax; m++)
                     {
-                        if (r.GetFieldType(m).ToString() == "System.DateTime" && !r.IsDBNull(m))
+                        if (r.IsDBNull(m)) Value = 0;
+                        else if (r.GetFieldType(m).ToString() == "System.DateTime")
                             Value = (float)r.GetDateTime(m).ToOADate();
                         else
-                            Value = Convert.ToSingle(r.IsDBNull(m) ? 0 : r.GetValue(m));
+                            Value = Convert.ToSingle(r.GetValue(m));
 
                         this[startingSubsetIndex + m, startingPointIndex + nPoints] = Value;
                     }
@@ -1207,10 +1209,11 @@ namespace Pridetix.GalviDex
 
                     for (m = 0; m < nMax; m++)
                     {
-                        if (r.GetFieldType(m).ToString() == "System.DateTime" && !r.IsDBNull(m))
+                        if (r.IsDBNull(m)) Value = 0;
+                        else if (r.GetFieldType(m).ToString() == "System.DateTime")
                             Value = (double)r.GetDateTime(m).ToOADate();
                         else
-                            Value = Convert.ToDouble(r.IsDBNull(m) ? 0 : r.GetValue(m));
+                            Value = Convert.ToDouble(r.GetValue(m));
 
                         this[startingSubsetIndex + m, startingPointIndex + nPoints] = Value;
                     }
